@@ -1,0 +1,10 @@
+namespace Example
+{
+    static class Program
+    {
+        static void Main()
+        {
+            IcePatch2Example.Run();
+        }
+    }
+}
