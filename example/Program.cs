@@ -5,6 +5,9 @@ namespace Example
         static void Main()
         {
             IcePatch2Example.Run();
+            Glacier2Example.Run();
+            IceBoxExample.Run();
+            IceStormExample.Run();
         }
     }
 }

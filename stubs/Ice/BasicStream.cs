@@ -589,7 +589,7 @@ namespace IceInternal
             while(true)
             {
                 System.Type t = TypeIds.find(id);
-                if(t != null && typeof(Ice.Object).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(System.Type.EmptyTypes) != null)
+                if(t != null && id != "::Ice::Object" && typeof(Ice.Object).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(System.Type.EmptyTypes) != null)
                 {
                     Ice.Object v = (Ice.Object)System.Activator.CreateInstance(t);
                     v.read__(this, false);
@@ -719,6 +719,21 @@ namespace Ice
         public static byte[] read(IceInternal.BasicStream is__)
         {
             return is__.readByteSeq();
+        }
+    }
+
+    public sealed class SliceChecksumDictHelper
+    {
+        public static Dictionary<string, string> read(IceInternal.BasicStream is__)
+        {
+            int sz__ = is__.readSize();
+            Dictionary<string, string> r__ = new Dictionary<string, string>();
+            for(int i__ = 0; i__ < sz__; ++i__)
+            {
+                string k__ = is__.readString();
+                r__[k__] = is__.readString();
+            }
+            return r__;
         }
     }
 }

@@ -47,10 +47,20 @@ namespace Servers
             return ice_isA(s);
         }
 
+        //
+        // The most derived servant interface: the one that no other implemented one extends.
+        //
         public override string ice_id()
         {
-            string[] ids = ice_ids();
-            return ids[ids.Length - 1];
+            System.Type[] all = GetType().GetInterfaces();
+            foreach(System.Type i in all)
+            {
+                if(i != typeof(Ice.Object) && typeof(Ice.Object).IsAssignableFrom(i) && System.Array.Find(all, j => j != i && i.IsAssignableFrom(j)) == null)
+                {
+                    return "::" + i.FullName.Replace(".", "::");
+                }
+            }
+            return "::Ice::Object";
         }
 
         public override string ice_id(Ice.Current current__)
