@@ -8,6 +8,7 @@ namespace Example
             Glacier2Example.Run();
             IceBoxExample.Run();
             IceStormExample.Run();
+            IceGridAdminExample.Run();
         }
     }
 }

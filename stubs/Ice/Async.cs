@@ -181,6 +181,12 @@ namespace IceInternal
             }
         }
 
+        public void exceptionAsync__(Ice.Exception ex)
+        {
+            exception_ = ex;
+            completed__();
+        }
+
         protected void sent__()
         {
             List<Ice.AsyncCallback> cbs;
@@ -254,12 +260,6 @@ namespace IceInternal
             sent__();
             completed__();
             return true;
-        }
-
-        public void exceptionAsync__(Ice.Exception ex)
-        {
-            exception_ = ex;
-            completed__();
         }
 
         public bool wait__()
