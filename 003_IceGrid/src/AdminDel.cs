@@ -1,5 +1,6 @@
 namespace IceGrid
 {
+    using System;
     using System.Collections.Generic;
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.2")]
@@ -58,250 +59,28 @@ namespace IceGrid
     {
         public void addApplication(ApplicationDescriptor descriptor, Dictionary<string, string> context__)
         {
-            invoke__<bool>("addApplication", Ice.OperationMode.Normal, context__, os__ => { (descriptor ?? new ApplicationDescriptor()).write__(os__); os__.writePendingObjects(); }, null);
-        }
-
-        public void syncApplication(ApplicationDescriptor descriptor, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("syncApplication", Ice.OperationMode.Normal, context__, os__ => { (descriptor ?? new ApplicationDescriptor()).write__(os__); os__.writePendingObjects(); }, null);
-        }
-
-        public void updateApplication(ApplicationUpdateDescriptor descriptor, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("updateApplication", Ice.OperationMode.Normal, context__, os__ => { (descriptor ?? new ApplicationUpdateDescriptor()).write__(os__); os__.writePendingObjects(); }, null);
-        }
-
-        public void removeApplication(string name, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("removeApplication", Ice.OperationMode.Normal, context__, os__ => os__.writeString(name), null);
-        }
-
-        public void instantiateServer(string application, string node, ServerInstanceDescriptor desc, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("instantiateServer", Ice.OperationMode.Normal, context__, os__ => { os__.writeString(application); os__.writeString(node); (desc ?? new ServerInstanceDescriptor()).write__(os__); }, null);
-        }
-
-        public void patchApplication(string name, bool shutdown, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("patchApplication", Ice.OperationMode.Normal, context__, os__ => { os__.writeString(name); os__.writeBool(shutdown); }, null);
-        }
-
-        public ApplicationInfo getApplicationInfo(string name, Dictionary<string, string> context__)
-        {
-            return invoke__("getApplicationInfo", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(name), is__ => { ApplicationInfo r__ = new ApplicationInfo(); r__.read__(is__); is__.readPendingObjects(); return r__; });
-        }
-
-        public ApplicationDescriptor getDefaultApplicationDescriptor(Dictionary<string, string> context__)
-        {
-            return invoke__("getDefaultApplicationDescriptor", Ice.OperationMode.Nonmutating, context__, null, is__ => { ApplicationDescriptor r__ = new ApplicationDescriptor(); r__.read__(is__); is__.readPendingObjects(); return r__; });
-        }
-
-        public string[] getAllApplicationNames(Dictionary<string, string> context__)
-        {
-            return invoke__("getAllApplicationNames", Ice.OperationMode.Nonmutating, context__, null, is__ => is__.readStringSeq());
-        }
-
-        public ServerInfo getServerInfo(string id, Dictionary<string, string> context__)
-        {
-            return invoke__("getServerInfo", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(id), is__ => { ServerInfo r__ = new ServerInfo(); r__.read__(is__); is__.readPendingObjects(); return r__; });
-        }
-
-        public ServerState getServerState(string id, Dictionary<string, string> context__)
-        {
-            return invoke__("getServerState", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(id), is__ => (ServerState)is__.readByte());
-        }
-
-        public int getServerPid(string id, Dictionary<string, string> context__)
-        {
-            return invoke__("getServerPid", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(id), is__ => is__.readInt());
-        }
-
-        public string getServerAdminCategory(Dictionary<string, string> context__)
-        {
-            return invoke__("getServerAdminCategory", Ice.OperationMode.Nonmutating, context__, null, is__ => is__.readString());
-        }
-
-        public Ice.ObjectPrx getServerAdmin(string id, Dictionary<string, string> context__)
-        {
-            return invoke__("getServerAdmin", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(id), is__ => is__.readProxy());
-        }
-
-        public void enableServer(string id, bool enabled, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("enableServer", Ice.OperationMode.Idempotent, context__, os__ => { os__.writeString(id); os__.writeBool(enabled); }, null);
-        }
-
-        public bool isServerEnabled(string id, Dictionary<string, string> context__)
-        {
-            return invoke__("isServerEnabled", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(id), is__ => is__.readBool());
-        }
-
-        public void startServer(string id, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("startServer", Ice.OperationMode.Normal, context__, os__ => os__.writeString(id), null);
-        }
-
-        public void stopServer(string id, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("stopServer", Ice.OperationMode.Normal, context__, os__ => os__.writeString(id), null);
-        }
-
-        public void patchServer(string id, bool shutdown, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("patchServer", Ice.OperationMode.Normal, context__, os__ => { os__.writeString(id); os__.writeBool(shutdown); }, null);
-        }
-
-        public void sendSignal(string id, string signal, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("sendSignal", Ice.OperationMode.Normal, context__, os__ => { os__.writeString(id); os__.writeString(signal); }, null);
-        }
-
-        public void writeMessage(string id, string message, int fd, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("writeMessage", Ice.OperationMode.Normal, context__, os__ => { os__.writeString(id); os__.writeString(message); os__.writeInt(fd); }, null);
-        }
-
-        public string[] getAllServerIds(Dictionary<string, string> context__)
-        {
-            return invoke__("getAllServerIds", Ice.OperationMode.Nonmutating, context__, null, is__ => is__.readStringSeq());
-        }
-
-        public AdapterInfo[] getAdapterInfo(string id, Dictionary<string, string> context__)
-        {
-            return invoke__("getAdapterInfo", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(id), is__ => { AdapterInfo[] r__ = new AdapterInfo[is__.readAndCheckSeqSize(4)]; for(int i__ = 0; i__ < r__.Length; ++i__) { r__[i__] = new AdapterInfo(); r__[i__].read__(is__); } return r__; });
-        }
-
-        public void removeAdapter(string id, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("removeAdapter", Ice.OperationMode.Normal, context__, os__ => os__.writeString(id), null);
-        }
-
-        public string[] getAllAdapterIds(Dictionary<string, string> context__)
-        {
-            return invoke__("getAllAdapterIds", Ice.OperationMode.Nonmutating, context__, null, is__ => is__.readStringSeq());
-        }
-
-        public void addObject(Ice.ObjectPrx obj, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("addObject", Ice.OperationMode.Normal, context__, os__ => os__.writeProxy(obj), null);
-        }
-
-        public void updateObject(Ice.ObjectPrx obj, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("updateObject", Ice.OperationMode.Normal, context__, os__ => os__.writeProxy(obj), null);
-        }
-
-        public void addObjectWithType(Ice.ObjectPrx obj, string type, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("addObjectWithType", Ice.OperationMode.Normal, context__, os__ => { os__.writeProxy(obj); os__.writeString(type); }, null);
-        }
-
-        public void removeObject(Ice.Identity id, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("removeObject", Ice.OperationMode.Normal, context__, os__ => (id ?? new Ice.Identity()).write__(os__), null);
-        }
-
-        public ObjectInfo getObjectInfo(Ice.Identity id, Dictionary<string, string> context__)
-        {
-            return invoke__("getObjectInfo", Ice.OperationMode.Nonmutating, context__, os__ => (id ?? new Ice.Identity()).write__(os__), is__ => { ObjectInfo r__ = new ObjectInfo(); r__.read__(is__); return r__; });
-        }
-
-        public ObjectInfo[] getObjectInfosByType(string type, Dictionary<string, string> context__)
-        {
-            return invoke__("getObjectInfosByType", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(type), is__ => { ObjectInfo[] r__ = new ObjectInfo[is__.readAndCheckSeqSize(3)]; for(int i__ = 0; i__ < r__.Length; ++i__) { r__[i__] = new ObjectInfo(); r__[i__].read__(is__); } return r__; });
-        }
-
-        public ObjectInfo[] getAllObjectInfos(string expr, Dictionary<string, string> context__)
-        {
-            return invoke__("getAllObjectInfos", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(expr), is__ => { ObjectInfo[] r__ = new ObjectInfo[is__.readAndCheckSeqSize(3)]; for(int i__ = 0; i__ < r__.Length; ++i__) { r__[i__] = new ObjectInfo(); r__[i__].read__(is__); } return r__; });
-        }
-
-        public bool pingNode(string name, Dictionary<string, string> context__)
-        {
-            return invoke__("pingNode", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(name), is__ => is__.readBool());
-        }
-
-        public LoadInfo getNodeLoad(string name, Dictionary<string, string> context__)
-        {
-            return invoke__("getNodeLoad", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(name), is__ => { LoadInfo r__ = new LoadInfo(); r__.read__(is__); return r__; });
-        }
-
-        public NodeInfo getNodeInfo(string name, Dictionary<string, string> context__)
-        {
-            return invoke__("getNodeInfo", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(name), is__ => { NodeInfo r__ = new NodeInfo(); r__.read__(is__); return r__; });
-        }
-
-        public int getNodeProcessorSocketCount(string name, Dictionary<string, string> context__)
-        {
-            return invoke__("getNodeProcessorSocketCount", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(name), is__ => is__.readInt());
-        }
-
-        public void shutdownNode(string name, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("shutdownNode", Ice.OperationMode.Normal, context__, os__ => os__.writeString(name), null);
-        }
-
-        public string getNodeHostname(string name, Dictionary<string, string> context__)
-        {
-            return invoke__("getNodeHostname", Ice.OperationMode.Nonmutating, context__, os__ => os__.writeString(name), is__ => is__.readString());
-        }
-
-        public string[] getAllNodeNames(Dictionary<string, string> context__)
-        {
-            return invoke__("getAllNodeNames", Ice.OperationMode.Nonmutating, context__, null, is__ => is__.readStringSeq());
-        }
-
-        public bool pingRegistry(string name, Dictionary<string, string> context__)
-        {
-            return invoke__("pingRegistry", Ice.OperationMode.Idempotent, context__, os__ => os__.writeString(name), is__ => is__.readBool());
-        }
-
-        public RegistryInfo getRegistryInfo(string name, Dictionary<string, string> context__)
-        {
-            return invoke__("getRegistryInfo", Ice.OperationMode.Idempotent, context__, os__ => os__.writeString(name), is__ => { RegistryInfo r__ = new RegistryInfo(); r__.read__(is__); return r__; });
-        }
-
-        public void shutdownRegistry(string name, Dictionary<string, string> context__)
-        {
-            invoke__<bool>("shutdownRegistry", Ice.OperationMode.Idempotent, context__, os__ => os__.writeString(name), null);
-        }
-
-        public string[] getAllRegistryNames(Dictionary<string, string> context__)
-        {
-            return invoke__("getAllRegistryNames", Ice.OperationMode.Idempotent, context__, null, is__ => is__.readStringSeq());
-        }
-
-        public void shutdown(Dictionary<string, string> context__)
-        {
-            invoke__<bool>("shutdown", Ice.OperationMode.Normal, context__, null, null);
-        }
-
-        public Dictionary<string, string> getSliceChecksums(Dictionary<string, string> context__)
-        {
-            return invoke__("getSliceChecksums", Ice.OperationMode.Nonmutating, context__, null, Ice.SliceChecksumDictHelper.read);
-        }
-
-        private T invoke__<T>(string operation, Ice.OperationMode mode, Dictionary<string, string> context__, System.Action<IceInternal.BasicStream> write, System.Func<IceInternal.BasicStream, T> read)
-        {
-            IceInternal.Outgoing og__ = handler__.getOutgoing(operation, mode, context__);
+            IceInternal.Outgoing og__ = handler__.getOutgoing("addApplication", Ice.OperationMode.Normal, context__);
             try
             {
-                if(write != null)
+                try
                 {
-                    try
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    if(descriptor == null)
                     {
-                        write(og__.ostr());
+                        ApplicationDescriptor tmp__ = new ApplicationDescriptor();
+                        tmp__.write__(os__);
                     }
-                    catch(Ice.LocalException ex__)
+                    else
                     {
-                        og__.abort(ex__);
+                        descriptor.write__(os__);
                     }
+                    os__.writePendingObjects();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
                 }
                 bool ok__ = og__.invoke();
-                if(read == null && og__.istr().isEmpty())
-                {
-                    return default(T);
-                }
                 try
                 {
                     if(!ok__)
@@ -310,14 +89,364 @@ namespace IceGrid
                         {
                             og__.throwUserException();
                         }
-                        catch(Ice.UserException ex__) when (!declared__(operation, ex__))
+                        catch(AccessDeniedException)
+                        {
+                            throw;
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void syncApplication(ApplicationDescriptor descriptor, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("syncApplication", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    if(descriptor == null)
+                    {
+                        ApplicationDescriptor tmp__ = new ApplicationDescriptor();
+                        tmp__.write__(os__);
+                    }
+                    else
+                    {
+                        descriptor.write__(os__);
+                    }
+                    os__.writePendingObjects();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(AccessDeniedException)
+                        {
+                            throw;
+                        }
+                        catch(ApplicationNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void updateApplication(ApplicationUpdateDescriptor descriptor, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("updateApplication", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    if(descriptor == null)
+                    {
+                        ApplicationUpdateDescriptor tmp__ = new ApplicationUpdateDescriptor();
+                        tmp__.write__(os__);
+                    }
+                    else
+                    {
+                        descriptor.write__(os__);
+                    }
+                    os__.writePendingObjects();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(AccessDeniedException)
+                        {
+                            throw;
+                        }
+                        catch(ApplicationNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void removeApplication(string name, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("removeApplication", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(name);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(AccessDeniedException)
+                        {
+                            throw;
+                        }
+                        catch(ApplicationNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void instantiateServer(string application, string node, ServerInstanceDescriptor desc, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("instantiateServer", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(application);
+                    os__.writeString(node);
+                    if(desc == null)
+                    {
+                        ServerInstanceDescriptor tmp__ = new ServerInstanceDescriptor();
+                        tmp__.write__(os__);
+                    }
+                    else
+                    {
+                        desc.write__(os__);
+                    }
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(AccessDeniedException)
+                        {
+                            throw;
+                        }
+                        catch(ApplicationNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void patchApplication(string name, bool shutdown, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("patchApplication", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(name);
+                    os__.writeBool(shutdown);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(ApplicationNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(PatchException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public ApplicationInfo getApplicationInfo(string name, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getApplicationInfo", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(name);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(ApplicationNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
                         {
                             throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                         }
                     }
                     IceInternal.BasicStream is__ = og__.istr();
                     is__.startReadEncaps();
-                    T ret__ = read == null ? default(T) : read(is__);
+                    ApplicationInfo ret__;
+                    ret__ = null;
+                    if(ret__ == null)
+                    {
+                        ret__ = new ApplicationInfo();
+                    }
+                    ret__.read__(is__);
+                    is__.readPendingObjects();
                     is__.endReadEncaps();
                     return ret__;
                 }
@@ -332,67 +461,1932 @@ namespace IceGrid
             }
         }
 
-        internal static bool declared__(string operation, Ice.UserException ex__)
+        public ApplicationDescriptor getDefaultApplicationDescriptor(Dictionary<string, string> context__)
         {
-            switch(operation)
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getDefaultApplicationDescriptor", Ice.OperationMode.Nonmutating, context__);
+            try
             {
-                case "addApplication":
-                    return ex__ is AccessDeniedException || ex__ is DeploymentException;
-                case "syncApplication":
-                case "updateApplication":
-                case "removeApplication":
-                case "instantiateServer":
-                    return ex__ is AccessDeniedException || ex__ is ApplicationNotExistException || ex__ is DeploymentException;
-                case "patchApplication":
-                    return ex__ is ApplicationNotExistException || ex__ is PatchException;
-                case "getApplicationInfo":
-                    return ex__ is ApplicationNotExistException;
-                case "getDefaultApplicationDescriptor":
-                    return ex__ is DeploymentException;
-                case "getServerInfo":
-                    return ex__ is ServerNotExistException;
-                case "getServerState":
-                case "getServerPid":
-                case "getServerAdmin":
-                case "enableServer":
-                case "isServerEnabled":
-                case "writeMessage":
-                    return ex__ is DeploymentException || ex__ is NodeUnreachableException || ex__ is ServerNotExistException;
-                case "startServer":
-                    return ex__ is DeploymentException || ex__ is NodeUnreachableException || ex__ is ServerNotExistException || ex__ is ServerStartException;
-                case "stopServer":
-                    return ex__ is DeploymentException || ex__ is NodeUnreachableException || ex__ is ServerNotExistException || ex__ is ServerStopException;
-                case "patchServer":
-                    return ex__ is DeploymentException || ex__ is NodeUnreachableException || ex__ is PatchException || ex__ is ServerNotExistException;
-                case "sendSignal":
-                    return ex__ is BadSignalException || ex__ is DeploymentException || ex__ is NodeUnreachableException || ex__ is ServerNotExistException;
-                case "getAdapterInfo":
-                    return ex__ is AdapterNotExistException;
-                case "removeAdapter":
-                    return ex__ is AdapterNotExistException || ex__ is DeploymentException;
-                case "addObject":
-                case "addObjectWithType":
-                    return ex__ is DeploymentException || ex__ is ObjectExistsException;
-                case "updateObject":
-                case "removeObject":
-                    return ex__ is DeploymentException || ex__ is ObjectNotRegisteredException;
-                case "getObjectInfo":
-                    return ex__ is ObjectNotRegisteredException;
-                case "pingNode":
-                    return ex__ is NodeNotExistException;
-                case "getNodeLoad":
-                case "getNodeInfo":
-                case "getNodeProcessorSocketCount":
-                case "shutdownNode":
-                case "getNodeHostname":
-                    return ex__ is NodeNotExistException || ex__ is NodeUnreachableException;
-                case "pingRegistry":
-                    return ex__ is RegistryNotExistException;
-                case "getRegistryInfo":
-                case "shutdownRegistry":
-                    return ex__ is RegistryNotExistException || ex__ is RegistryUnreachableException;
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    ApplicationDescriptor ret__;
+                    ret__ = null;
+                    if(ret__ == null)
+                    {
+                        ret__ = new ApplicationDescriptor();
+                    }
+                    ret__.read__(is__);
+                    is__.readPendingObjects();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
             }
-            return false;
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public string[] getAllApplicationNames(Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getAllApplicationNames", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    string[] ret__;
+                    ret__ = is__.readStringSeq();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public ServerInfo getServerInfo(string id, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getServerInfo", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(id);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(ServerNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    ServerInfo ret__;
+                    ret__ = null;
+                    if(ret__ == null)
+                    {
+                        ret__ = new ServerInfo();
+                    }
+                    ret__.read__(is__);
+                    is__.readPendingObjects();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public ServerState getServerState(string id, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getServerState", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(id);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(ServerNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    ServerState ret__;
+                    ret__ = (ServerState)is__.readByte();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public int getServerPid(string id, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getServerPid", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(id);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(ServerNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    int ret__;
+                    ret__ = is__.readInt();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public string getServerAdminCategory(Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getServerAdminCategory", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    string ret__;
+                    ret__ = is__.readString();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public Ice.ObjectPrx getServerAdmin(string id, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getServerAdmin", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(id);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(ServerNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    Ice.ObjectPrx ret__;
+                    ret__ = is__.readProxy();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void enableServer(string id, bool enabled, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("enableServer", Ice.OperationMode.Idempotent, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(id);
+                    os__.writeBool(enabled);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(ServerNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public bool isServerEnabled(string id, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("isServerEnabled", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(id);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(ServerNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    bool ret__;
+                    ret__ = is__.readBool();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void startServer(string id, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("startServer", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(id);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(ServerNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(ServerStartException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void stopServer(string id, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("stopServer", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(id);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(ServerNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(ServerStopException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void patchServer(string id, bool shutdown, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("patchServer", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(id);
+                    os__.writeBool(shutdown);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(PatchException)
+                        {
+                            throw;
+                        }
+                        catch(ServerNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void sendSignal(string id, string signal, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("sendSignal", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(id);
+                    os__.writeString(signal);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(BadSignalException)
+                        {
+                            throw;
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(ServerNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void writeMessage(string id, string message, int fd, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("writeMessage", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(id);
+                    os__.writeString(message);
+                    os__.writeInt(fd);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(ServerNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public string[] getAllServerIds(Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getAllServerIds", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    string[] ret__;
+                    ret__ = is__.readStringSeq();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public AdapterInfo[] getAdapterInfo(string id, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getAdapterInfo", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(id);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(AdapterNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    AdapterInfo[] ret__;
+                    int szx__ = is__.readAndCheckSeqSize(4);
+                    ret__ = new AdapterInfo[szx__];
+                    for(int ix__ = 0; ix__ < szx__; ++ix__)
+                    {
+                        ret__[ix__] = new AdapterInfo();
+                        ret__[ix__].read__(is__);
+                    }
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void removeAdapter(string id, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("removeAdapter", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(id);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(AdapterNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public string[] getAllAdapterIds(Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getAllAdapterIds", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    string[] ret__;
+                    ret__ = is__.readStringSeq();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void addObject(Ice.ObjectPrx obj, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("addObject", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeProxy(obj);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(ObjectExistsException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void updateObject(Ice.ObjectPrx obj, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("updateObject", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeProxy(obj);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(ObjectNotRegisteredException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void addObjectWithType(Ice.ObjectPrx obj, string type, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("addObjectWithType", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeProxy(obj);
+                    os__.writeString(type);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(ObjectExistsException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void removeObject(Ice.Identity id, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("removeObject", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    if(id == null)
+                    {
+                        Ice.Identity tmp__ = new Ice.Identity();
+                        tmp__.write__(os__);
+                    }
+                    else
+                    {
+                        id.write__(os__);
+                    }
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(DeploymentException)
+                        {
+                            throw;
+                        }
+                        catch(ObjectNotRegisteredException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public ObjectInfo getObjectInfo(Ice.Identity id, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getObjectInfo", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    if(id == null)
+                    {
+                        Ice.Identity tmp__ = new Ice.Identity();
+                        tmp__.write__(os__);
+                    }
+                    else
+                    {
+                        id.write__(os__);
+                    }
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(ObjectNotRegisteredException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    ObjectInfo ret__;
+                    ret__ = null;
+                    if(ret__ == null)
+                    {
+                        ret__ = new ObjectInfo();
+                    }
+                    ret__.read__(is__);
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public ObjectInfo[] getObjectInfosByType(string type, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getObjectInfosByType", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(type);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    ObjectInfo[] ret__;
+                    int szx__ = is__.readAndCheckSeqSize(3);
+                    ret__ = new ObjectInfo[szx__];
+                    for(int ix__ = 0; ix__ < szx__; ++ix__)
+                    {
+                        ret__[ix__] = new ObjectInfo();
+                        ret__[ix__].read__(is__);
+                    }
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public ObjectInfo[] getAllObjectInfos(string expr, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getAllObjectInfos", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(expr);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    ObjectInfo[] ret__;
+                    int szx__ = is__.readAndCheckSeqSize(3);
+                    ret__ = new ObjectInfo[szx__];
+                    for(int ix__ = 0; ix__ < szx__; ++ix__)
+                    {
+                        ret__[ix__] = new ObjectInfo();
+                        ret__[ix__].read__(is__);
+                    }
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public bool pingNode(string name, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("pingNode", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(name);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(NodeNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    bool ret__;
+                    ret__ = is__.readBool();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public LoadInfo getNodeLoad(string name, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getNodeLoad", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(name);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(NodeNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    LoadInfo ret__;
+                    ret__ = null;
+                    if(ret__ == null)
+                    {
+                        ret__ = new LoadInfo();
+                    }
+                    ret__.read__(is__);
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public NodeInfo getNodeInfo(string name, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getNodeInfo", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(name);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(NodeNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    NodeInfo ret__;
+                    ret__ = null;
+                    if(ret__ == null)
+                    {
+                        ret__ = new NodeInfo();
+                    }
+                    ret__.read__(is__);
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public int getNodeProcessorSocketCount(string name, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getNodeProcessorSocketCount", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(name);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(NodeNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    int ret__;
+                    ret__ = is__.readInt();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void shutdownNode(string name, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("shutdownNode", Ice.OperationMode.Normal, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(name);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(NodeNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public string getNodeHostname(string name, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getNodeHostname", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(name);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(NodeNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(NodeUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    string ret__;
+                    ret__ = is__.readString();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public string[] getAllNodeNames(Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getAllNodeNames", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    string[] ret__;
+                    ret__ = is__.readStringSeq();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public bool pingRegistry(string name, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("pingRegistry", Ice.OperationMode.Idempotent, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(name);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(RegistryNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    bool ret__;
+                    ret__ = is__.readBool();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public RegistryInfo getRegistryInfo(string name, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getRegistryInfo", Ice.OperationMode.Idempotent, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(name);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(RegistryNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(RegistryUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    RegistryInfo ret__;
+                    ret__ = null;
+                    if(ret__ == null)
+                    {
+                        ret__ = new RegistryInfo();
+                    }
+                    ret__.read__(is__);
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void shutdownRegistry(string name, Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("shutdownRegistry", Ice.OperationMode.Idempotent, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = og__.ostr();
+                    os__.writeString(name);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    og__.abort(ex__);
+                }
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(RegistryNotExistException)
+                        {
+                            throw;
+                        }
+                        catch(RegistryUnreachableException)
+                        {
+                            throw;
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    og__.istr().skipEmptyEncaps();
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public string[] getAllRegistryNames(Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getAllRegistryNames", Ice.OperationMode.Idempotent, context__);
+            try
+            {
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    string[] ret__;
+                    ret__ = is__.readStringSeq();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public void shutdown(Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("shutdown", Ice.OperationMode.Normal, context__);
+            try
+            {
+                bool ok__ = og__.invoke();
+                if(!og__.istr().isEmpty())
+                {
+                    try
+                    {
+                        if(!ok__)
+                        {
+                            try
+                            {
+                                og__.throwUserException();
+                            }
+                            catch(Ice.UserException ex__)
+                            {
+                                throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                            }
+                        }
+                        og__.istr().skipEmptyEncaps();
+                    }
+                    catch(Ice.LocalException ex__)
+                    {
+                        throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                    }
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
+        }
+
+        public Dictionary<string, string> getSliceChecksums(Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing og__ = handler__.getOutgoing("getSliceChecksums", Ice.OperationMode.Nonmutating, context__);
+            try
+            {
+                bool ok__ = og__.invoke();
+                try
+                {
+                    if(!ok__)
+                    {
+                        try
+                        {
+                            og__.throwUserException();
+                        }
+                        catch(Ice.UserException ex__)
+                        {
+                            throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = og__.istr();
+                    is__.startReadEncaps();
+                    Dictionary<string, string> ret__;
+                    ret__ = Ice.SliceChecksumDictHelper.read(is__);
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex__, false);
+                }
+            }
+            finally
+            {
+                handler__.reclaimOutgoing(og__);
+            }
         }
     }
 
@@ -400,248 +2394,26 @@ namespace IceGrid
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.2")]
     public sealed class AdminDelD_ : Ice.ObjectDelD_, AdminDel_
     {
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
         public void addApplication(ApplicationDescriptor descriptor, Dictionary<string, string> context__)
         {
-            dispatch__("addApplication", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.addApplication(descriptor, c__); return true; });
-        }
-
-        public void syncApplication(ApplicationDescriptor descriptor, Dictionary<string, string> context__)
-        {
-            dispatch__("syncApplication", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.syncApplication(descriptor, c__); return true; });
-        }
-
-        public void updateApplication(ApplicationUpdateDescriptor descriptor, Dictionary<string, string> context__)
-        {
-            dispatch__("updateApplication", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.updateApplication(descriptor, c__); return true; });
-        }
-
-        public void removeApplication(string name, Dictionary<string, string> context__)
-        {
-            dispatch__("removeApplication", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.removeApplication(name, c__); return true; });
-        }
-
-        public void instantiateServer(string application, string node, ServerInstanceDescriptor desc, Dictionary<string, string> context__)
-        {
-            dispatch__("instantiateServer", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.instantiateServer(application, node, desc, c__); return true; });
-        }
-
-        public void patchApplication(string name, bool shutdown, Dictionary<string, string> context__)
-        {
-            dispatch__("patchApplication", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.patchApplication(name, shutdown, c__); return true; });
-        }
-
-        public ApplicationInfo getApplicationInfo(string name, Dictionary<string, string> context__)
-        {
-            return dispatch__("getApplicationInfo", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getApplicationInfo(name, c__));
-        }
-
-        public ApplicationDescriptor getDefaultApplicationDescriptor(Dictionary<string, string> context__)
-        {
-            return dispatch__("getDefaultApplicationDescriptor", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getDefaultApplicationDescriptor(c__));
-        }
-
-        public string[] getAllApplicationNames(Dictionary<string, string> context__)
-        {
-            return dispatch__("getAllApplicationNames", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getAllApplicationNames(c__));
-        }
-
-        public ServerInfo getServerInfo(string id, Dictionary<string, string> context__)
-        {
-            return dispatch__("getServerInfo", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getServerInfo(id, c__));
-        }
-
-        public ServerState getServerState(string id, Dictionary<string, string> context__)
-        {
-            return dispatch__("getServerState", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getServerState(id, c__));
-        }
-
-        public int getServerPid(string id, Dictionary<string, string> context__)
-        {
-            return dispatch__("getServerPid", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getServerPid(id, c__));
-        }
-
-        public string getServerAdminCategory(Dictionary<string, string> context__)
-        {
-            return dispatch__("getServerAdminCategory", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getServerAdminCategory(c__));
-        }
-
-        public Ice.ObjectPrx getServerAdmin(string id, Dictionary<string, string> context__)
-        {
-            return dispatch__("getServerAdmin", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getServerAdmin(id, c__));
-        }
-
-        public void enableServer(string id, bool enabled, Dictionary<string, string> context__)
-        {
-            dispatch__("enableServer", Ice.OperationMode.Idempotent, context__, (s__, c__) => { s__.enableServer(id, enabled, c__); return true; });
-        }
-
-        public bool isServerEnabled(string id, Dictionary<string, string> context__)
-        {
-            return dispatch__("isServerEnabled", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.isServerEnabled(id, c__));
-        }
-
-        public void startServer(string id, Dictionary<string, string> context__)
-        {
-            dispatch__("startServer", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.startServer(id, c__); return true; });
-        }
-
-        public void stopServer(string id, Dictionary<string, string> context__)
-        {
-            dispatch__("stopServer", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.stopServer(id, c__); return true; });
-        }
-
-        public void patchServer(string id, bool shutdown, Dictionary<string, string> context__)
-        {
-            dispatch__("patchServer", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.patchServer(id, shutdown, c__); return true; });
-        }
-
-        public void sendSignal(string id, string signal, Dictionary<string, string> context__)
-        {
-            dispatch__("sendSignal", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.sendSignal(id, signal, c__); return true; });
-        }
-
-        public void writeMessage(string id, string message, int fd, Dictionary<string, string> context__)
-        {
-            dispatch__("writeMessage", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.writeMessage(id, message, fd, c__); return true; });
-        }
-
-        public string[] getAllServerIds(Dictionary<string, string> context__)
-        {
-            return dispatch__("getAllServerIds", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getAllServerIds(c__));
-        }
-
-        public AdapterInfo[] getAdapterInfo(string id, Dictionary<string, string> context__)
-        {
-            return dispatch__("getAdapterInfo", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getAdapterInfo(id, c__));
-        }
-
-        public void removeAdapter(string id, Dictionary<string, string> context__)
-        {
-            dispatch__("removeAdapter", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.removeAdapter(id, c__); return true; });
-        }
-
-        public string[] getAllAdapterIds(Dictionary<string, string> context__)
-        {
-            return dispatch__("getAllAdapterIds", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getAllAdapterIds(c__));
-        }
-
-        public void addObject(Ice.ObjectPrx obj, Dictionary<string, string> context__)
-        {
-            dispatch__("addObject", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.addObject(obj, c__); return true; });
-        }
-
-        public void updateObject(Ice.ObjectPrx obj, Dictionary<string, string> context__)
-        {
-            dispatch__("updateObject", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.updateObject(obj, c__); return true; });
-        }
-
-        public void addObjectWithType(Ice.ObjectPrx obj, string type, Dictionary<string, string> context__)
-        {
-            dispatch__("addObjectWithType", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.addObjectWithType(obj, type, c__); return true; });
-        }
-
-        public void removeObject(Ice.Identity id, Dictionary<string, string> context__)
-        {
-            dispatch__("removeObject", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.removeObject(id, c__); return true; });
-        }
-
-        public ObjectInfo getObjectInfo(Ice.Identity id, Dictionary<string, string> context__)
-        {
-            return dispatch__("getObjectInfo", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getObjectInfo(id, c__));
-        }
-
-        public ObjectInfo[] getObjectInfosByType(string type, Dictionary<string, string> context__)
-        {
-            return dispatch__("getObjectInfosByType", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getObjectInfosByType(type, c__));
-        }
-
-        public ObjectInfo[] getAllObjectInfos(string expr, Dictionary<string, string> context__)
-        {
-            return dispatch__("getAllObjectInfos", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getAllObjectInfos(expr, c__));
-        }
-
-        public bool pingNode(string name, Dictionary<string, string> context__)
-        {
-            return dispatch__("pingNode", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.pingNode(name, c__));
-        }
-
-        public LoadInfo getNodeLoad(string name, Dictionary<string, string> context__)
-        {
-            return dispatch__("getNodeLoad", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getNodeLoad(name, c__));
-        }
-
-        public NodeInfo getNodeInfo(string name, Dictionary<string, string> context__)
-        {
-            return dispatch__("getNodeInfo", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getNodeInfo(name, c__));
-        }
-
-        public int getNodeProcessorSocketCount(string name, Dictionary<string, string> context__)
-        {
-            return dispatch__("getNodeProcessorSocketCount", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getNodeProcessorSocketCount(name, c__));
-        }
-
-        public void shutdownNode(string name, Dictionary<string, string> context__)
-        {
-            dispatch__("shutdownNode", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.shutdownNode(name, c__); return true; });
-        }
-
-        public string getNodeHostname(string name, Dictionary<string, string> context__)
-        {
-            return dispatch__("getNodeHostname", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getNodeHostname(name, c__));
-        }
-
-        public string[] getAllNodeNames(Dictionary<string, string> context__)
-        {
-            return dispatch__("getAllNodeNames", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getAllNodeNames(c__));
-        }
-
-        public bool pingRegistry(string name, Dictionary<string, string> context__)
-        {
-            return dispatch__("pingRegistry", Ice.OperationMode.Idempotent, context__, (s__, c__) => s__.pingRegistry(name, c__));
-        }
-
-        public RegistryInfo getRegistryInfo(string name, Dictionary<string, string> context__)
-        {
-            return dispatch__("getRegistryInfo", Ice.OperationMode.Idempotent, context__, (s__, c__) => s__.getRegistryInfo(name, c__));
-        }
-
-        public void shutdownRegistry(string name, Dictionary<string, string> context__)
-        {
-            dispatch__("shutdownRegistry", Ice.OperationMode.Idempotent, context__, (s__, c__) => { s__.shutdownRegistry(name, c__); return true; });
-        }
-
-        public string[] getAllRegistryNames(Dictionary<string, string> context__)
-        {
-            return dispatch__("getAllRegistryNames", Ice.OperationMode.Idempotent, context__, (s__, c__) => s__.getAllRegistryNames(c__));
-        }
-
-        public void shutdown(Dictionary<string, string> context__)
-        {
-            dispatch__("shutdown", Ice.OperationMode.Normal, context__, (s__, c__) => { s__.shutdown(c__); return true; });
-        }
-
-        public Dictionary<string, string> getSliceChecksums(Dictionary<string, string> context__)
-        {
-            return dispatch__("getSliceChecksums", Ice.OperationMode.Nonmutating, context__, (s__, c__) => s__.getSliceChecksums(c__));
-        }
-
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
-        private T dispatch__<T>(string operation, Ice.OperationMode mode, Dictionary<string, string> context__, System.Func<Admin, Ice.Current, T> call)
-        {
             Ice.Current current__ = new Ice.Current();
-            initCurrent__(ref current__, operation, mode, context__);
-            T result__ = default(T);
+            initCurrent__(ref current__, "addApplication", Ice.OperationMode.Normal, context__);
             Ice.UserException userEx__ = null;
-            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
             {
-                Admin servant__ = obj__ as Admin;
-                if(servant__ == null)
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
                 {
                     throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
                 }
                 try
                 {
-                    result__ = call(servant__, current__);
+                    servant__.addApplication(descriptor, current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
                 catch(Ice.UserException ex__)
@@ -653,15 +2425,2720 @@ namespace IceGrid
             IceInternal.Direct direct__ = null;
             try
             {
-                direct__ = new IceInternal.Direct(current__, run__);
-                if(direct__.servant().collocDispatch__(direct__) == Ice.DispatchStatus.DispatchUserException)
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
                 {
                     throw userEx__;
                 }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             }
-            catch(Ice.UserException ex__) when (AdminDelM_.declared__(operation, ex__))
+            catch(AccessDeniedException)
             {
                 throw;
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void syncApplication(ApplicationDescriptor descriptor, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "syncApplication", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.syncApplication(descriptor, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(AccessDeniedException)
+            {
+                throw;
+            }
+            catch(ApplicationNotExistException)
+            {
+                throw;
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void updateApplication(ApplicationUpdateDescriptor descriptor, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "updateApplication", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.updateApplication(descriptor, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(AccessDeniedException)
+            {
+                throw;
+            }
+            catch(ApplicationNotExistException)
+            {
+                throw;
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void removeApplication(string name, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "removeApplication", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.removeApplication(name, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(AccessDeniedException)
+            {
+                throw;
+            }
+            catch(ApplicationNotExistException)
+            {
+                throw;
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void instantiateServer(string application, string node, ServerInstanceDescriptor desc, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "instantiateServer", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.instantiateServer(application, node, desc, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(AccessDeniedException)
+            {
+                throw;
+            }
+            catch(ApplicationNotExistException)
+            {
+                throw;
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void patchApplication(string name, bool shutdown, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "patchApplication", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.patchApplication(name, shutdown, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(ApplicationNotExistException)
+            {
+                throw;
+            }
+            catch(PatchException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public ApplicationInfo getApplicationInfo(string name, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getApplicationInfo", Ice.OperationMode.Nonmutating, context__);
+            ApplicationInfo result__ = new ApplicationInfo();
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.getApplicationInfo(name, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(ApplicationNotExistException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public ApplicationDescriptor getDefaultApplicationDescriptor(Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getDefaultApplicationDescriptor", Ice.OperationMode.Nonmutating, context__);
+            ApplicationDescriptor result__ = new ApplicationDescriptor();
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.getDefaultApplicationDescriptor(current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public string[] getAllApplicationNames(Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getAllApplicationNames", Ice.OperationMode.Nonmutating, context__);
+            string[] result__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                result__ = servant__.getAllApplicationNames(current__);
+                return Ice.DispatchStatus.DispatchOK;
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public ServerInfo getServerInfo(string id, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getServerInfo", Ice.OperationMode.Nonmutating, context__);
+            ServerInfo result__ = new ServerInfo();
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.getServerInfo(id, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(ServerNotExistException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public ServerState getServerState(string id, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getServerState", Ice.OperationMode.Nonmutating, context__);
+            ServerState result__ = ServerState.Inactive;
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.getServerState(id, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(ServerNotExistException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public int getServerPid(string id, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getServerPid", Ice.OperationMode.Nonmutating, context__);
+            int result__ = 0;
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.getServerPid(id, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(ServerNotExistException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public string getServerAdminCategory(Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getServerAdminCategory", Ice.OperationMode.Nonmutating, context__);
+            string result__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                result__ = servant__.getServerAdminCategory(current__);
+                return Ice.DispatchStatus.DispatchOK;
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public Ice.ObjectPrx getServerAdmin(string id, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getServerAdmin", Ice.OperationMode.Nonmutating, context__);
+            Ice.ObjectPrx result__ = null;
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.getServerAdmin(id, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(ServerNotExistException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void enableServer(string id, bool enabled, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "enableServer", Ice.OperationMode.Idempotent, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.enableServer(id, enabled, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(ServerNotExistException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public bool isServerEnabled(string id, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "isServerEnabled", Ice.OperationMode.Nonmutating, context__);
+            bool result__ = false;
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.isServerEnabled(id, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(ServerNotExistException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void startServer(string id, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "startServer", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.startServer(id, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(ServerNotExistException)
+            {
+                throw;
+            }
+            catch(ServerStartException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void stopServer(string id, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "stopServer", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.stopServer(id, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(ServerNotExistException)
+            {
+                throw;
+            }
+            catch(ServerStopException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void patchServer(string id, bool shutdown, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "patchServer", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.patchServer(id, shutdown, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(PatchException)
+            {
+                throw;
+            }
+            catch(ServerNotExistException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void sendSignal(string id, string signal, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "sendSignal", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.sendSignal(id, signal, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(BadSignalException)
+            {
+                throw;
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(ServerNotExistException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void writeMessage(string id, string message, int fd, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "writeMessage", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.writeMessage(id, message, fd, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(ServerNotExistException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public string[] getAllServerIds(Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getAllServerIds", Ice.OperationMode.Nonmutating, context__);
+            string[] result__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                result__ = servant__.getAllServerIds(current__);
+                return Ice.DispatchStatus.DispatchOK;
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public AdapterInfo[] getAdapterInfo(string id, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getAdapterInfo", Ice.OperationMode.Nonmutating, context__);
+            AdapterInfo[] result__ = null;
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.getAdapterInfo(id, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(AdapterNotExistException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void removeAdapter(string id, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "removeAdapter", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.removeAdapter(id, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(AdapterNotExistException)
+            {
+                throw;
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public string[] getAllAdapterIds(Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getAllAdapterIds", Ice.OperationMode.Nonmutating, context__);
+            string[] result__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                result__ = servant__.getAllAdapterIds(current__);
+                return Ice.DispatchStatus.DispatchOK;
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void addObject(Ice.ObjectPrx obj, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "addObject", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.addObject(obj, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(ObjectExistsException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void updateObject(Ice.ObjectPrx obj, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "updateObject", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.updateObject(obj, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(ObjectNotRegisteredException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void addObjectWithType(Ice.ObjectPrx obj, string type, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "addObjectWithType", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.addObjectWithType(obj, type, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(ObjectExistsException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void removeObject(Ice.Identity id, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "removeObject", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.removeObject(id, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(DeploymentException)
+            {
+                throw;
+            }
+            catch(ObjectNotRegisteredException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public ObjectInfo getObjectInfo(Ice.Identity id, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getObjectInfo", Ice.OperationMode.Nonmutating, context__);
+            ObjectInfo result__ = new ObjectInfo();
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.getObjectInfo(id, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(ObjectNotRegisteredException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public ObjectInfo[] getObjectInfosByType(string type, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getObjectInfosByType", Ice.OperationMode.Nonmutating, context__);
+            ObjectInfo[] result__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                result__ = servant__.getObjectInfosByType(type, current__);
+                return Ice.DispatchStatus.DispatchOK;
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public ObjectInfo[] getAllObjectInfos(string expr, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getAllObjectInfos", Ice.OperationMode.Nonmutating, context__);
+            ObjectInfo[] result__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                result__ = servant__.getAllObjectInfos(expr, current__);
+                return Ice.DispatchStatus.DispatchOK;
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public bool pingNode(string name, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "pingNode", Ice.OperationMode.Nonmutating, context__);
+            bool result__ = false;
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.pingNode(name, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(NodeNotExistException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public LoadInfo getNodeLoad(string name, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getNodeLoad", Ice.OperationMode.Nonmutating, context__);
+            LoadInfo result__ = new LoadInfo();
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.getNodeLoad(name, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(NodeNotExistException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public NodeInfo getNodeInfo(string name, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getNodeInfo", Ice.OperationMode.Nonmutating, context__);
+            NodeInfo result__ = new NodeInfo();
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.getNodeInfo(name, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(NodeNotExistException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public int getNodeProcessorSocketCount(string name, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getNodeProcessorSocketCount", Ice.OperationMode.Nonmutating, context__);
+            int result__ = 0;
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.getNodeProcessorSocketCount(name, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(NodeNotExistException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void shutdownNode(string name, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "shutdownNode", Ice.OperationMode.Normal, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.shutdownNode(name, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(NodeNotExistException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public string getNodeHostname(string name, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getNodeHostname", Ice.OperationMode.Nonmutating, context__);
+            string result__ = null;
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.getNodeHostname(name, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(NodeNotExistException)
+            {
+                throw;
+            }
+            catch(NodeUnreachableException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public string[] getAllNodeNames(Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getAllNodeNames", Ice.OperationMode.Nonmutating, context__);
+            string[] result__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                result__ = servant__.getAllNodeNames(current__);
+                return Ice.DispatchStatus.DispatchOK;
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public bool pingRegistry(string name, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "pingRegistry", Ice.OperationMode.Idempotent, context__);
+            bool result__ = false;
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.pingRegistry(name, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(RegistryNotExistException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public RegistryInfo getRegistryInfo(string name, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getRegistryInfo", Ice.OperationMode.Idempotent, context__);
+            RegistryInfo result__ = new RegistryInfo();
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    result__ = servant__.getRegistryInfo(name, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(RegistryNotExistException)
+            {
+                throw;
+            }
+            catch(RegistryUnreachableException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void shutdownRegistry(string name, Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "shutdownRegistry", Ice.OperationMode.Idempotent, context__);
+            Ice.UserException userEx__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                try
+                {
+                    servant__.shutdownRegistry(name, current__);
+                    return Ice.DispatchStatus.DispatchOK;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    userEx__ = ex__;
+                    return Ice.DispatchStatus.DispatchUserException;
+                }
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                if(status__ == Ice.DispatchStatus.DispatchUserException)
+                {
+                    throw userEx__;
+                }
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(RegistryNotExistException)
+            {
+                throw;
+            }
+            catch(RegistryUnreachableException)
+            {
+                throw;
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public string[] getAllRegistryNames(Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getAllRegistryNames", Ice.OperationMode.Idempotent, context__);
+            string[] result__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                result__ = servant__.getAllRegistryNames(current__);
+                return Ice.DispatchStatus.DispatchOK;
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+            return result__;
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public void shutdown(Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "shutdown", Ice.OperationMode.Normal, context__);
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                servant__.shutdown(current__);
+                return Ice.DispatchStatus.DispatchOK;
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
+            }
+            catch(Ice.SystemException)
+            {
+                throw;
+            }
+            catch(System.Exception ex__)
+            {
+                IceInternal.LocalExceptionWrapper.throwWrapper(ex__);
+            }
+            finally
+            {
+                if(direct__ != null)
+                {
+                    direct__.destroy();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031")]
+        public Dictionary<string, string> getSliceChecksums(Dictionary<string, string> context__)
+        {
+            Ice.Current current__ = new Ice.Current();
+            initCurrent__(ref current__, "getSliceChecksums", Ice.OperationMode.Nonmutating, context__);
+            Dictionary<string, string> result__ = null;
+            IceInternal.Direct.RunDelegate execute__ = delegate(Ice.Object obj__)
+            {
+                Admin servant__ = null;
+                try
+                {
+                    servant__ = (Admin)obj__;
+                }
+                catch(InvalidCastException)
+                {
+                    throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
+                }
+                result__ = servant__.getSliceChecksums(current__);
+                return Ice.DispatchStatus.DispatchOK;
+            };
+            IceInternal.Direct direct__ = null;
+            try
+            {
+                direct__ = new IceInternal.Direct(current__, execute__);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
+                System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             }
             catch(Ice.SystemException)
             {

@@ -26,27 +26,121 @@ namespace IceGrid
 
         public void end_addApplication(Ice.AsyncResult r__)
         {
-            finish__<bool>(r__, __addApplication_name, null);
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __addApplication_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(AccessDeniedException)
+                {
+                    throw;
+                }
+                catch(DeploymentException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
         }
 
         private Ice.AsyncResult<Callback_Admin_addApplication> begin_addApplication(ApplicationDescriptor descriptor, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_addApplication>(__addApplication_name, Ice.OperationMode.Normal, addApplication_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => { (descriptor ?? new ApplicationDescriptor()).write__(os__); os__.writePendingObjects(); });
+            checkAsyncTwowayOnly__(__addApplication_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_addApplication> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_addApplication>(this, __addApplication_name, addApplication_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__addApplication_name, Ice.OperationMode.Normal, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                if(descriptor == null)
+                {
+                    ApplicationDescriptor tmp__ = new ApplicationDescriptor();
+                    tmp__.write__(os__);
+                }
+                else
+                {
+                    descriptor.write__(os__);
+                }
+                os__.writePendingObjects();
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void addApplication_completed__(Ice.AsyncResult r__, Callback_Admin_addApplication cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, r => { end_addApplication(r); return true; }, ret__ => { if(cb__ != null) { cb__(); } }, excb__);
+            try
+            {
+                end_addApplication(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__();
+            }
         }
 
         public bool addApplication_async(AMI_Admin_addApplication cb__, ApplicationDescriptor descriptor)
         {
-            return async__(cb__, __addApplication_name, addApplication_completed__, () => begin_addApplication(descriptor), new Callback_Admin_addApplication(cb__.response__));
+            Ice.AsyncResult<Callback_Admin_addApplication> result__;
+            try
+            {
+                checkTwowayOnly__(__addApplication_name);
+                result__ = begin_addApplication(descriptor);
+            }
+            catch(Ice.TwowayOnlyException ex__)
+            {
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_addApplication>(this, __addApplication_name, addApplication_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
+            }
+            result__.whenCompleted(new Callback_Admin_addApplication(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            if(cb__ is Ice.AMISentCallback)
+            {
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+            }
+            return result__.sentSynchronously();
         }
 
         public bool addApplication_async(AMI_Admin_addApplication cb__, ApplicationDescriptor descriptor, Dictionary<string, string> ctx__)
         {
-            return async__(cb__, __addApplication_name, addApplication_completed__, () => begin_addApplication(descriptor, ctx__), new Callback_Admin_addApplication(cb__.response__));
+            Ice.AsyncResult<Callback_Admin_addApplication> result__;
+            try
+            {
+                checkTwowayOnly__(__addApplication_name);
+                result__ = begin_addApplication(descriptor, ctx__);
+            }
+            catch(Ice.TwowayOnlyException ex__)
+            {
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_addApplication>(this, __addApplication_name, addApplication_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
+            }
+            result__.whenCompleted(new Callback_Admin_addApplication(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            if(cb__ is Ice.AMISentCallback)
+            {
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+            }
+            return result__.sentSynchronously();
         }
 
         public void syncApplication(ApplicationDescriptor descriptor)
@@ -61,7 +155,31 @@ namespace IceGrid
 
         private void syncApplication(ApplicationDescriptor descriptor, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__syncApplication_name, true, false, context__, explicitContext__, (d__, c__) => { d__.syncApplication(descriptor, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__syncApplication_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.syncApplication(descriptor, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public void updateApplication(ApplicationUpdateDescriptor descriptor)
@@ -76,7 +194,31 @@ namespace IceGrid
 
         private void updateApplication(ApplicationUpdateDescriptor descriptor, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__updateApplication_name, true, false, context__, explicitContext__, (d__, c__) => { d__.updateApplication(descriptor, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__updateApplication_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.updateApplication(descriptor, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public void removeApplication(string name)
@@ -91,7 +233,31 @@ namespace IceGrid
 
         private void removeApplication(string name, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__removeApplication_name, true, false, context__, explicitContext__, (d__, c__) => { d__.removeApplication(name, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__removeApplication_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.removeApplication(name, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public void instantiateServer(string application, string node, ServerInstanceDescriptor desc)
@@ -106,7 +272,31 @@ namespace IceGrid
 
         private void instantiateServer(string application, string node, ServerInstanceDescriptor desc, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__instantiateServer_name, true, false, context__, explicitContext__, (d__, c__) => { d__.instantiateServer(application, node, desc, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__instantiateServer_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.instantiateServer(application, node, desc, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_instantiateServer> begin_instantiateServer(string application, string node, ServerInstanceDescriptor desc)
@@ -131,17 +321,84 @@ namespace IceGrid
 
         public void end_instantiateServer(Ice.AsyncResult r__)
         {
-            finish__<bool>(r__, __instantiateServer_name, null);
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __instantiateServer_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(AccessDeniedException)
+                {
+                    throw;
+                }
+                catch(ApplicationNotExistException)
+                {
+                    throw;
+                }
+                catch(DeploymentException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
         }
 
         private Ice.AsyncResult<Callback_Admin_instantiateServer> begin_instantiateServer(string application, string node, ServerInstanceDescriptor desc, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_instantiateServer>(__instantiateServer_name, Ice.OperationMode.Normal, instantiateServer_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => { os__.writeString(application); os__.writeString(node); (desc ?? new ServerInstanceDescriptor()).write__(os__); });
+            checkAsyncTwowayOnly__(__instantiateServer_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_instantiateServer> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_instantiateServer>(this, __instantiateServer_name, instantiateServer_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__instantiateServer_name, Ice.OperationMode.Normal, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(application);
+                os__.writeString(node);
+                if(desc == null)
+                {
+                    ServerInstanceDescriptor tmp__ = new ServerInstanceDescriptor();
+                    tmp__.write__(os__);
+                }
+                else
+                {
+                    desc.write__(os__);
+                }
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void instantiateServer_completed__(Ice.AsyncResult r__, Callback_Admin_instantiateServer cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, r => { end_instantiateServer(r); return true; }, ret__ => { if(cb__ != null) { cb__(); } }, excb__);
+            try
+            {
+                end_instantiateServer(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__();
+            }
         }
 
         public void patchApplication(string name, bool shutdown)
@@ -156,7 +413,31 @@ namespace IceGrid
 
         private void patchApplication(string name, bool shutdown, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__patchApplication_name, true, false, context__, explicitContext__, (d__, c__) => { d__.patchApplication(name, shutdown, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__patchApplication_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.patchApplication(name, shutdown, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_patchApplication> begin_patchApplication(string name, bool shutdown)
@@ -181,27 +462,113 @@ namespace IceGrid
 
         public void end_patchApplication(Ice.AsyncResult r__)
         {
-            finish__<bool>(r__, __patchApplication_name, null);
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __patchApplication_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(ApplicationNotExistException)
+                {
+                    throw;
+                }
+                catch(PatchException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
         }
 
         private Ice.AsyncResult<Callback_Admin_patchApplication> begin_patchApplication(string name, bool shutdown, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_patchApplication>(__patchApplication_name, Ice.OperationMode.Normal, patchApplication_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => { os__.writeString(name); os__.writeBool(shutdown); });
+            checkAsyncTwowayOnly__(__patchApplication_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_patchApplication> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_patchApplication>(this, __patchApplication_name, patchApplication_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__patchApplication_name, Ice.OperationMode.Normal, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(name);
+                os__.writeBool(shutdown);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void patchApplication_completed__(Ice.AsyncResult r__, Callback_Admin_patchApplication cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, r => { end_patchApplication(r); return true; }, ret__ => { if(cb__ != null) { cb__(); } }, excb__);
+            try
+            {
+                end_patchApplication(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__();
+            }
         }
 
         public bool patchApplication_async(AMI_Admin_patchApplication cb__, string name, bool shutdown)
         {
-            return async__(cb__, __patchApplication_name, patchApplication_completed__, () => begin_patchApplication(name, shutdown), new Callback_Admin_patchApplication(cb__.response__));
+            Ice.AsyncResult<Callback_Admin_patchApplication> result__;
+            try
+            {
+                checkTwowayOnly__(__patchApplication_name);
+                result__ = begin_patchApplication(name, shutdown);
+            }
+            catch(Ice.TwowayOnlyException ex__)
+            {
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_patchApplication>(this, __patchApplication_name, patchApplication_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
+            }
+            result__.whenCompleted(new Callback_Admin_patchApplication(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            if(cb__ is Ice.AMISentCallback)
+            {
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+            }
+            return result__.sentSynchronously();
         }
 
         public bool patchApplication_async(AMI_Admin_patchApplication cb__, string name, bool shutdown, Dictionary<string, string> ctx__)
         {
-            return async__(cb__, __patchApplication_name, patchApplication_completed__, () => begin_patchApplication(name, shutdown, ctx__), new Callback_Admin_patchApplication(cb__.response__));
+            Ice.AsyncResult<Callback_Admin_patchApplication> result__;
+            try
+            {
+                checkTwowayOnly__(__patchApplication_name);
+                result__ = begin_patchApplication(name, shutdown, ctx__);
+            }
+            catch(Ice.TwowayOnlyException ex__)
+            {
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_patchApplication>(this, __patchApplication_name, patchApplication_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
+            }
+            result__.whenCompleted(new Callback_Admin_patchApplication(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            if(cb__ is Ice.AMISentCallback)
+            {
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+            }
+            return result__.sentSynchronously();
         }
 
         public Ice.AsyncResult<Callback_Admin_getAllApplicationNames> begin_getAllApplicationNames()
@@ -226,17 +593,68 @@ namespace IceGrid
 
         public string[] end_getAllApplicationNames(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getAllApplicationNames_name, is__ => is__.readStringSeq());
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getAllApplicationNames_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            string[] ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = is__.readStringSeq();
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getAllApplicationNames> begin_getAllApplicationNames(Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getAllApplicationNames>(__getAllApplicationNames_name, Ice.OperationMode.Nonmutating, getAllApplicationNames_completed__, ctx__, explicitContext__, cb__, cookie__, null);
+            checkAsyncTwowayOnly__(__getAllApplicationNames_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getAllApplicationNames> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getAllApplicationNames>(this, __getAllApplicationNames_name, getAllApplicationNames_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__getAllApplicationNames_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void getAllApplicationNames_completed__(Ice.AsyncResult r__, Callback_Admin_getAllApplicationNames cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_getAllApplicationNames, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            string[] ret__;
+            try
+            {
+                ret__ = end_getAllApplicationNames(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_getServerInfo> begin_getServerInfo(string id)
@@ -261,17 +679,79 @@ namespace IceGrid
 
         public ServerInfo end_getServerInfo(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getServerInfo_name, is__ => { ServerInfo r__ = new ServerInfo(); r__.read__(is__); is__.readPendingObjects(); return r__; });
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getServerInfo_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(ServerNotExistException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            ServerInfo ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = null;
+            if(ret__ == null)
+            {
+                ret__ = new ServerInfo();
+            }
+            ret__.read__(is__);
+            is__.readPendingObjects();
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getServerInfo> begin_getServerInfo(string id, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getServerInfo>(__getServerInfo_name, Ice.OperationMode.Nonmutating, getServerInfo_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => os__.writeString(id));
+            checkAsyncTwowayOnly__(__getServerInfo_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getServerInfo> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getServerInfo>(this, __getServerInfo_name, getServerInfo_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__getServerInfo_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(id);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void getServerInfo_completed__(Ice.AsyncResult r__, Callback_Admin_getServerInfo cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_getServerInfo, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            ServerInfo ret__;
+            try
+            {
+                ret__ = end_getServerInfo(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         public ServerState getServerState(string id)
@@ -286,7 +766,30 @@ namespace IceGrid
 
         private ServerState getServerState(string id, Dictionary<string, string> context__, bool explicitContext__)
         {
-            return invoke__(__getServerState_name, true, true, context__, explicitContext__, (d__, c__) => d__.getServerState(id, c__));
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__getServerState_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    return tmp__.getServerState(id, context__);
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapperRelaxed__(del, ex__, true, ref cnt);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_getServerState> begin_getServerState(string id)
@@ -311,22 +814,109 @@ namespace IceGrid
 
         public ServerState end_getServerState(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getServerState_name, is__ => (ServerState)is__.readByte());
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getServerState_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(DeploymentException)
+                {
+                    throw;
+                }
+                catch(NodeUnreachableException)
+                {
+                    throw;
+                }
+                catch(ServerNotExistException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            ServerState ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = (ServerState)is__.readByte();
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getServerState> begin_getServerState(string id, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getServerState>(__getServerState_name, Ice.OperationMode.Nonmutating, getServerState_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => os__.writeString(id));
+            checkAsyncTwowayOnly__(__getServerState_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getServerState> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getServerState>(this, __getServerState_name, getServerState_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__getServerState_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(id);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void getServerState_completed__(Ice.AsyncResult r__, Callback_Admin_getServerState cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_getServerState, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            ServerState ret__;
+            try
+            {
+                ret__ = end_getServerState(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         private int getServerPid(string id, Dictionary<string, string> context__, bool explicitContext__)
         {
-            return invoke__(__getServerPid_name, true, true, context__, explicitContext__, (d__, c__) => d__.getServerPid(id, c__));
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__getServerPid_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    return tmp__.getServerPid(id, context__);
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapperRelaxed__(del, ex__, true, ref cnt);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_getServerPid> begin_getServerPid(string id)
@@ -351,17 +941,81 @@ namespace IceGrid
 
         public int end_getServerPid(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getServerPid_name, is__ => is__.readInt());
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getServerPid_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(DeploymentException)
+                {
+                    throw;
+                }
+                catch(NodeUnreachableException)
+                {
+                    throw;
+                }
+                catch(ServerNotExistException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            int ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = is__.readInt();
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getServerPid> begin_getServerPid(string id, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getServerPid>(__getServerPid_name, Ice.OperationMode.Nonmutating, getServerPid_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => os__.writeString(id));
+            checkAsyncTwowayOnly__(__getServerPid_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getServerPid> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getServerPid>(this, __getServerPid_name, getServerPid_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__getServerPid_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(id);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void getServerPid_completed__(Ice.AsyncResult r__, Callback_Admin_getServerPid cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_getServerPid, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            int ret__;
+            try
+            {
+                ret__ = end_getServerPid(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_getServerAdminCategory> begin_getServerAdminCategory()
@@ -386,17 +1040,68 @@ namespace IceGrid
 
         public string end_getServerAdminCategory(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getServerAdminCategory_name, is__ => is__.readString());
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getServerAdminCategory_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            string ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = is__.readString();
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getServerAdminCategory> begin_getServerAdminCategory(Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getServerAdminCategory>(__getServerAdminCategory_name, Ice.OperationMode.Nonmutating, getServerAdminCategory_completed__, ctx__, explicitContext__, cb__, cookie__, null);
+            checkAsyncTwowayOnly__(__getServerAdminCategory_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getServerAdminCategory> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getServerAdminCategory>(this, __getServerAdminCategory_name, getServerAdminCategory_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__getServerAdminCategory_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void getServerAdminCategory_completed__(Ice.AsyncResult r__, Callback_Admin_getServerAdminCategory cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_getServerAdminCategory, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            string ret__;
+            try
+            {
+                ret__ = end_getServerAdminCategory(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_getServerAdmin> begin_getServerAdmin(string id)
@@ -421,17 +1126,81 @@ namespace IceGrid
 
         public Ice.ObjectPrx end_getServerAdmin(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getServerAdmin_name, is__ => is__.readProxy());
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getServerAdmin_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(DeploymentException)
+                {
+                    throw;
+                }
+                catch(NodeUnreachableException)
+                {
+                    throw;
+                }
+                catch(ServerNotExistException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            Ice.ObjectPrx ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = is__.readProxy();
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getServerAdmin> begin_getServerAdmin(string id, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getServerAdmin>(__getServerAdmin_name, Ice.OperationMode.Nonmutating, getServerAdmin_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => os__.writeString(id));
+            checkAsyncTwowayOnly__(__getServerAdmin_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getServerAdmin> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getServerAdmin>(this, __getServerAdmin_name, getServerAdmin_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__getServerAdmin_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(id);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void getServerAdmin_completed__(Ice.AsyncResult r__, Callback_Admin_getServerAdmin cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_getServerAdmin, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            Ice.ObjectPrx ret__;
+            try
+            {
+                ret__ = end_getServerAdmin(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_enableServer> begin_enableServer(string id, bool enabled)
@@ -456,27 +1225,117 @@ namespace IceGrid
 
         public void end_enableServer(Ice.AsyncResult r__)
         {
-            finish__<bool>(r__, __enableServer_name, null);
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __enableServer_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(DeploymentException)
+                {
+                    throw;
+                }
+                catch(NodeUnreachableException)
+                {
+                    throw;
+                }
+                catch(ServerNotExistException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
         }
 
         private Ice.AsyncResult<Callback_Admin_enableServer> begin_enableServer(string id, bool enabled, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_enableServer>(__enableServer_name, Ice.OperationMode.Idempotent, enableServer_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => { os__.writeString(id); os__.writeBool(enabled); });
+            checkAsyncTwowayOnly__(__enableServer_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_enableServer> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_enableServer>(this, __enableServer_name, enableServer_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__enableServer_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(id);
+                os__.writeBool(enabled);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void enableServer_completed__(Ice.AsyncResult r__, Callback_Admin_enableServer cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, r => { end_enableServer(r); return true; }, ret__ => { if(cb__ != null) { cb__(); } }, excb__);
+            try
+            {
+                end_enableServer(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__();
+            }
         }
 
         public bool enableServer_async(AMI_Admin_enableServer cb__, string id, bool enabled)
         {
-            return async__(cb__, __enableServer_name, enableServer_completed__, () => begin_enableServer(id, enabled), new Callback_Admin_enableServer(cb__.response__));
+            Ice.AsyncResult<Callback_Admin_enableServer> result__;
+            try
+            {
+                checkTwowayOnly__(__enableServer_name);
+                result__ = begin_enableServer(id, enabled);
+            }
+            catch(Ice.TwowayOnlyException ex__)
+            {
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_enableServer>(this, __enableServer_name, enableServer_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
+            }
+            result__.whenCompleted(new Callback_Admin_enableServer(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            if(cb__ is Ice.AMISentCallback)
+            {
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+            }
+            return result__.sentSynchronously();
         }
 
         public bool enableServer_async(AMI_Admin_enableServer cb__, string id, bool enabled, Dictionary<string, string> ctx__)
         {
-            return async__(cb__, __enableServer_name, enableServer_completed__, () => begin_enableServer(id, enabled, ctx__), new Callback_Admin_enableServer(cb__.response__));
+            Ice.AsyncResult<Callback_Admin_enableServer> result__;
+            try
+            {
+                checkTwowayOnly__(__enableServer_name);
+                result__ = begin_enableServer(id, enabled, ctx__);
+            }
+            catch(Ice.TwowayOnlyException ex__)
+            {
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_enableServer>(this, __enableServer_name, enableServer_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
+            }
+            result__.whenCompleted(new Callback_Admin_enableServer(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            if(cb__ is Ice.AMISentCallback)
+            {
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+            }
+            return result__.sentSynchronously();
         }
 
         public bool isServerEnabled(string id)
@@ -491,7 +1350,30 @@ namespace IceGrid
 
         private bool isServerEnabled(string id, Dictionary<string, string> context__, bool explicitContext__)
         {
-            return invoke__(__isServerEnabled_name, true, true, context__, explicitContext__, (d__, c__) => d__.isServerEnabled(id, c__));
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__isServerEnabled_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    return tmp__.isServerEnabled(id, context__);
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapperRelaxed__(del, ex__, true, ref cnt);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_isServerEnabled> begin_isServerEnabled(string id)
@@ -516,17 +1398,81 @@ namespace IceGrid
 
         public bool end_isServerEnabled(Ice.AsyncResult r__)
         {
-            return finish__(r__, __isServerEnabled_name, is__ => is__.readBool());
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __isServerEnabled_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(DeploymentException)
+                {
+                    throw;
+                }
+                catch(NodeUnreachableException)
+                {
+                    throw;
+                }
+                catch(ServerNotExistException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            bool ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = is__.readBool();
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_isServerEnabled> begin_isServerEnabled(string id, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_isServerEnabled>(__isServerEnabled_name, Ice.OperationMode.Nonmutating, isServerEnabled_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => os__.writeString(id));
+            checkAsyncTwowayOnly__(__isServerEnabled_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_isServerEnabled> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_isServerEnabled>(this, __isServerEnabled_name, isServerEnabled_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__isServerEnabled_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(id);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void isServerEnabled_completed__(Ice.AsyncResult r__, Callback_Admin_isServerEnabled cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_isServerEnabled, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            bool ret__;
+            try
+            {
+                ret__ = end_isServerEnabled(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         public void startServer(string id)
@@ -541,7 +1487,31 @@ namespace IceGrid
 
         private void startServer(string id, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__startServer_name, true, false, context__, explicitContext__, (d__, c__) => { d__.startServer(id, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__startServer_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.startServer(id, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public void stopServer(string id)
@@ -556,7 +1526,31 @@ namespace IceGrid
 
         private void stopServer(string id, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__stopServer_name, true, false, context__, explicitContext__, (d__, c__) => { d__.stopServer(id, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__stopServer_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.stopServer(id, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public void patchServer(string id, bool shutdown)
@@ -571,7 +1565,31 @@ namespace IceGrid
 
         private void patchServer(string id, bool shutdown, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__patchServer_name, true, false, context__, explicitContext__, (d__, c__) => { d__.patchServer(id, shutdown, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__patchServer_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.patchServer(id, shutdown, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_patchServer> begin_patchServer(string id, bool shutdown)
@@ -596,17 +1614,79 @@ namespace IceGrid
 
         public void end_patchServer(Ice.AsyncResult r__)
         {
-            finish__<bool>(r__, __patchServer_name, null);
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __patchServer_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(DeploymentException)
+                {
+                    throw;
+                }
+                catch(NodeUnreachableException)
+                {
+                    throw;
+                }
+                catch(PatchException)
+                {
+                    throw;
+                }
+                catch(ServerNotExistException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
         }
 
         private Ice.AsyncResult<Callback_Admin_patchServer> begin_patchServer(string id, bool shutdown, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_patchServer>(__patchServer_name, Ice.OperationMode.Normal, patchServer_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => { os__.writeString(id); os__.writeBool(shutdown); });
+            checkAsyncTwowayOnly__(__patchServer_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_patchServer> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_patchServer>(this, __patchServer_name, patchServer_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__patchServer_name, Ice.OperationMode.Normal, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(id);
+                os__.writeBool(shutdown);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void patchServer_completed__(Ice.AsyncResult r__, Callback_Admin_patchServer cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, r => { end_patchServer(r); return true; }, ret__ => { if(cb__ != null) { cb__(); } }, excb__);
+            try
+            {
+                end_patchServer(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__();
+            }
         }
 
         public void sendSignal(string id, string signal)
@@ -621,7 +1701,31 @@ namespace IceGrid
 
         private void sendSignal(string id, string signal, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__sendSignal_name, true, false, context__, explicitContext__, (d__, c__) => { d__.sendSignal(id, signal, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__sendSignal_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.sendSignal(id, signal, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public void writeMessage(string id, string message, int fd)
@@ -636,7 +1740,31 @@ namespace IceGrid
 
         private void writeMessage(string id, string message, int fd, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__writeMessage_name, true, false, context__, explicitContext__, (d__, c__) => { d__.writeMessage(id, message, fd, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__writeMessage_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.writeMessage(id, message, fd, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_getAdapterInfo> begin_getAdapterInfo(string id)
@@ -661,17 +1789,79 @@ namespace IceGrid
 
         public AdapterInfo[] end_getAdapterInfo(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getAdapterInfo_name, is__ => { AdapterInfo[] r__ = new AdapterInfo[is__.readAndCheckSeqSize(4)]; for(int i__ = 0; i__ < r__.Length; ++i__) { r__[i__] = new AdapterInfo(); r__[i__].read__(is__); } return r__; });
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getAdapterInfo_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(AdapterNotExistException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            AdapterInfo[] ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            int szx__ = is__.readAndCheckSeqSize(4);
+            ret__ = new AdapterInfo[szx__];
+            for(int ix__ = 0; ix__ < szx__; ++ix__)
+            {
+                ret__[ix__] = new AdapterInfo();
+                ret__[ix__].read__(is__);
+            }
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getAdapterInfo> begin_getAdapterInfo(string id, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getAdapterInfo>(__getAdapterInfo_name, Ice.OperationMode.Nonmutating, getAdapterInfo_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => os__.writeString(id));
+            checkAsyncTwowayOnly__(__getAdapterInfo_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getAdapterInfo> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getAdapterInfo>(this, __getAdapterInfo_name, getAdapterInfo_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__getAdapterInfo_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(id);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void getAdapterInfo_completed__(Ice.AsyncResult r__, Callback_Admin_getAdapterInfo cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_getAdapterInfo, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            AdapterInfo[] ret__;
+            try
+            {
+                ret__ = end_getAdapterInfo(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         public void removeAdapter(string id)
@@ -686,7 +1876,31 @@ namespace IceGrid
 
         private void removeAdapter(string id, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__removeAdapter_name, true, false, context__, explicitContext__, (d__, c__) => { d__.removeAdapter(id, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__removeAdapter_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.removeAdapter(id, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_getAllAdapterIds> begin_getAllAdapterIds()
@@ -711,17 +1925,68 @@ namespace IceGrid
 
         public string[] end_getAllAdapterIds(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getAllAdapterIds_name, is__ => is__.readStringSeq());
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getAllAdapterIds_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            string[] ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = is__.readStringSeq();
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getAllAdapterIds> begin_getAllAdapterIds(Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getAllAdapterIds>(__getAllAdapterIds_name, Ice.OperationMode.Nonmutating, getAllAdapterIds_completed__, ctx__, explicitContext__, cb__, cookie__, null);
+            checkAsyncTwowayOnly__(__getAllAdapterIds_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getAllAdapterIds> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getAllAdapterIds>(this, __getAllAdapterIds_name, getAllAdapterIds_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__getAllAdapterIds_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void getAllAdapterIds_completed__(Ice.AsyncResult r__, Callback_Admin_getAllAdapterIds cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_getAllAdapterIds, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            string[] ret__;
+            try
+            {
+                ret__ = end_getAllAdapterIds(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_addObject> begin_addObject(Ice.ObjectPrx obj)
@@ -746,27 +2011,112 @@ namespace IceGrid
 
         public void end_addObject(Ice.AsyncResult r__)
         {
-            finish__<bool>(r__, __addObject_name, null);
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __addObject_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(DeploymentException)
+                {
+                    throw;
+                }
+                catch(ObjectExistsException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
         }
 
         private Ice.AsyncResult<Callback_Admin_addObject> begin_addObject(Ice.ObjectPrx obj, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_addObject>(__addObject_name, Ice.OperationMode.Normal, addObject_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => os__.writeProxy(obj));
+            checkAsyncTwowayOnly__(__addObject_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_addObject> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_addObject>(this, __addObject_name, addObject_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__addObject_name, Ice.OperationMode.Normal, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeProxy(obj);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void addObject_completed__(Ice.AsyncResult r__, Callback_Admin_addObject cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, r => { end_addObject(r); return true; }, ret__ => { if(cb__ != null) { cb__(); } }, excb__);
+            try
+            {
+                end_addObject(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__();
+            }
         }
 
         public bool addObject_async(AMI_Admin_addObject cb__, Ice.ObjectPrx obj)
         {
-            return async__(cb__, __addObject_name, addObject_completed__, () => begin_addObject(obj), new Callback_Admin_addObject(cb__.response__));
+            Ice.AsyncResult<Callback_Admin_addObject> result__;
+            try
+            {
+                checkTwowayOnly__(__addObject_name);
+                result__ = begin_addObject(obj);
+            }
+            catch(Ice.TwowayOnlyException ex__)
+            {
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_addObject>(this, __addObject_name, addObject_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
+            }
+            result__.whenCompleted(new Callback_Admin_addObject(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            if(cb__ is Ice.AMISentCallback)
+            {
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+            }
+            return result__.sentSynchronously();
         }
 
         public bool addObject_async(AMI_Admin_addObject cb__, Ice.ObjectPrx obj, Dictionary<string, string> ctx__)
         {
-            return async__(cb__, __addObject_name, addObject_completed__, () => begin_addObject(obj, ctx__), new Callback_Admin_addObject(cb__.response__));
+            Ice.AsyncResult<Callback_Admin_addObject> result__;
+            try
+            {
+                checkTwowayOnly__(__addObject_name);
+                result__ = begin_addObject(obj, ctx__);
+            }
+            catch(Ice.TwowayOnlyException ex__)
+            {
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_addObject>(this, __addObject_name, addObject_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
+            }
+            result__.whenCompleted(new Callback_Admin_addObject(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            if(cb__ is Ice.AMISentCallback)
+            {
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+            }
+            return result__.sentSynchronously();
         }
 
         public void updateObject(Ice.ObjectPrx obj)
@@ -781,7 +2131,31 @@ namespace IceGrid
 
         private void updateObject(Ice.ObjectPrx obj, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__updateObject_name, true, false, context__, explicitContext__, (d__, c__) => { d__.updateObject(obj, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__updateObject_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.updateObject(obj, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_addObjectWithType> begin_addObjectWithType(Ice.ObjectPrx obj, string type)
@@ -806,27 +2180,113 @@ namespace IceGrid
 
         public void end_addObjectWithType(Ice.AsyncResult r__)
         {
-            finish__<bool>(r__, __addObjectWithType_name, null);
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __addObjectWithType_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(DeploymentException)
+                {
+                    throw;
+                }
+                catch(ObjectExistsException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
         }
 
         private Ice.AsyncResult<Callback_Admin_addObjectWithType> begin_addObjectWithType(Ice.ObjectPrx obj, string type, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_addObjectWithType>(__addObjectWithType_name, Ice.OperationMode.Normal, addObjectWithType_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => { os__.writeProxy(obj); os__.writeString(type); });
+            checkAsyncTwowayOnly__(__addObjectWithType_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_addObjectWithType> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_addObjectWithType>(this, __addObjectWithType_name, addObjectWithType_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__addObjectWithType_name, Ice.OperationMode.Normal, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeProxy(obj);
+                os__.writeString(type);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void addObjectWithType_completed__(Ice.AsyncResult r__, Callback_Admin_addObjectWithType cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, r => { end_addObjectWithType(r); return true; }, ret__ => { if(cb__ != null) { cb__(); } }, excb__);
+            try
+            {
+                end_addObjectWithType(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__();
+            }
         }
 
         public bool addObjectWithType_async(AMI_Admin_addObjectWithType cb__, Ice.ObjectPrx obj, string type)
         {
-            return async__(cb__, __addObjectWithType_name, addObjectWithType_completed__, () => begin_addObjectWithType(obj, type), new Callback_Admin_addObjectWithType(cb__.response__));
+            Ice.AsyncResult<Callback_Admin_addObjectWithType> result__;
+            try
+            {
+                checkTwowayOnly__(__addObjectWithType_name);
+                result__ = begin_addObjectWithType(obj, type);
+            }
+            catch(Ice.TwowayOnlyException ex__)
+            {
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_addObjectWithType>(this, __addObjectWithType_name, addObjectWithType_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
+            }
+            result__.whenCompleted(new Callback_Admin_addObjectWithType(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            if(cb__ is Ice.AMISentCallback)
+            {
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+            }
+            return result__.sentSynchronously();
         }
 
         public bool addObjectWithType_async(AMI_Admin_addObjectWithType cb__, Ice.ObjectPrx obj, string type, Dictionary<string, string> ctx__)
         {
-            return async__(cb__, __addObjectWithType_name, addObjectWithType_completed__, () => begin_addObjectWithType(obj, type, ctx__), new Callback_Admin_addObjectWithType(cb__.response__));
+            Ice.AsyncResult<Callback_Admin_addObjectWithType> result__;
+            try
+            {
+                checkTwowayOnly__(__addObjectWithType_name);
+                result__ = begin_addObjectWithType(obj, type, ctx__);
+            }
+            catch(Ice.TwowayOnlyException ex__)
+            {
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_addObjectWithType>(this, __addObjectWithType_name, addObjectWithType_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
+            }
+            result__.whenCompleted(new Callback_Admin_addObjectWithType(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            if(cb__ is Ice.AMISentCallback)
+            {
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+            }
+            return result__.sentSynchronously();
         }
 
         public void removeObject(Ice.Identity id)
@@ -841,7 +2301,31 @@ namespace IceGrid
 
         private void removeObject(Ice.Identity id, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__removeObject_name, true, false, context__, explicitContext__, (d__, c__) => { d__.removeObject(id, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__removeObject_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.removeObject(id, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_getObjectInfo> begin_getObjectInfo(Ice.Identity id)
@@ -866,17 +2350,86 @@ namespace IceGrid
 
         public ObjectInfo end_getObjectInfo(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getObjectInfo_name, is__ => { ObjectInfo r__ = new ObjectInfo(); r__.read__(is__); return r__; });
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getObjectInfo_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(ObjectNotRegisteredException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            ObjectInfo ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = null;
+            if(ret__ == null)
+            {
+                ret__ = new ObjectInfo();
+            }
+            ret__.read__(is__);
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getObjectInfo> begin_getObjectInfo(Ice.Identity id, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getObjectInfo>(__getObjectInfo_name, Ice.OperationMode.Nonmutating, getObjectInfo_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => (id ?? new Ice.Identity()).write__(os__));
+            checkAsyncTwowayOnly__(__getObjectInfo_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getObjectInfo> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getObjectInfo>(this, __getObjectInfo_name, getObjectInfo_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__getObjectInfo_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                if(id == null)
+                {
+                    Ice.Identity tmp__ = new Ice.Identity();
+                    tmp__.write__(os__);
+                }
+                else
+                {
+                    id.write__(os__);
+                }
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void getObjectInfo_completed__(Ice.AsyncResult r__, Callback_Admin_getObjectInfo cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_getObjectInfo, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            ObjectInfo ret__;
+            try
+            {
+                ret__ = end_getObjectInfo(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_getObjectInfosByType> begin_getObjectInfosByType(string type)
@@ -901,17 +2454,75 @@ namespace IceGrid
 
         public ObjectInfo[] end_getObjectInfosByType(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getObjectInfosByType_name, is__ => { ObjectInfo[] r__ = new ObjectInfo[is__.readAndCheckSeqSize(3)]; for(int i__ = 0; i__ < r__.Length; ++i__) { r__[i__] = new ObjectInfo(); r__[i__].read__(is__); } return r__; });
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getObjectInfosByType_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            ObjectInfo[] ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            int szx__ = is__.readAndCheckSeqSize(3);
+            ret__ = new ObjectInfo[szx__];
+            for(int ix__ = 0; ix__ < szx__; ++ix__)
+            {
+                ret__[ix__] = new ObjectInfo();
+                ret__[ix__].read__(is__);
+            }
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getObjectInfosByType> begin_getObjectInfosByType(string type, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getObjectInfosByType>(__getObjectInfosByType_name, Ice.OperationMode.Nonmutating, getObjectInfosByType_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => os__.writeString(type));
+            checkAsyncTwowayOnly__(__getObjectInfosByType_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getObjectInfosByType> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getObjectInfosByType>(this, __getObjectInfosByType_name, getObjectInfosByType_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__getObjectInfosByType_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(type);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void getObjectInfosByType_completed__(Ice.AsyncResult r__, Callback_Admin_getObjectInfosByType cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_getObjectInfosByType, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            ObjectInfo[] ret__;
+            try
+            {
+                ret__ = end_getObjectInfosByType(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         public bool pingNode(string name)
@@ -926,32 +2537,152 @@ namespace IceGrid
 
         private bool pingNode(string name, Dictionary<string, string> context__, bool explicitContext__)
         {
-            return invoke__(__pingNode_name, true, true, context__, explicitContext__, (d__, c__) => d__.pingNode(name, c__));
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__pingNode_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    return tmp__.pingNode(name, context__);
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapperRelaxed__(del, ex__, true, ref cnt);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public LoadInfo end_getNodeLoad(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getNodeLoad_name, is__ => { LoadInfo r__ = new LoadInfo(); r__.read__(is__); return r__; });
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getNodeLoad_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(NodeNotExistException)
+                {
+                    throw;
+                }
+                catch(NodeUnreachableException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            LoadInfo ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = null;
+            if(ret__ == null)
+            {
+                ret__ = new LoadInfo();
+            }
+            ret__.read__(is__);
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getNodeLoad> begin_getNodeLoad(string name, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getNodeLoad>(__getNodeLoad_name, Ice.OperationMode.Nonmutating, getNodeLoad_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => os__.writeString(name));
+            checkAsyncTwowayOnly__(__getNodeLoad_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getNodeLoad> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getNodeLoad>(this, __getNodeLoad_name, getNodeLoad_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__getNodeLoad_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(name);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void getNodeLoad_completed__(Ice.AsyncResult r__, Callback_Admin_getNodeLoad cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_getNodeLoad, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            LoadInfo ret__;
+            try
+            {
+                ret__ = end_getNodeLoad(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         public bool getNodeLoad_async(AMI_Admin_getNodeLoad cb__, string name)
         {
-            return async__(cb__, __getNodeLoad_name, getNodeLoad_completed__, () => begin_getNodeLoad(name), new Callback_Admin_getNodeLoad(cb__.response__));
+            Ice.AsyncResult<Callback_Admin_getNodeLoad> result__;
+            try
+            {
+                checkTwowayOnly__(__getNodeLoad_name);
+                result__ = begin_getNodeLoad(name);
+            }
+            catch(Ice.TwowayOnlyException ex__)
+            {
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getNodeLoad>(this, __getNodeLoad_name, getNodeLoad_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
+            }
+            result__.whenCompleted(new Callback_Admin_getNodeLoad(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            if(cb__ is Ice.AMISentCallback)
+            {
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+            }
+            return result__.sentSynchronously();
         }
 
         public bool getNodeLoad_async(AMI_Admin_getNodeLoad cb__, string name, Dictionary<string, string> ctx__)
         {
-            return async__(cb__, __getNodeLoad_name, getNodeLoad_completed__, () => begin_getNodeLoad(name, ctx__), new Callback_Admin_getNodeLoad(cb__.response__));
+            Ice.AsyncResult<Callback_Admin_getNodeLoad> result__;
+            try
+            {
+                checkTwowayOnly__(__getNodeLoad_name);
+                result__ = begin_getNodeLoad(name, ctx__);
+            }
+            catch(Ice.TwowayOnlyException ex__)
+            {
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getNodeLoad>(this, __getNodeLoad_name, getNodeLoad_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
+            }
+            result__.whenCompleted(new Callback_Admin_getNodeLoad(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            if(cb__ is Ice.AMISentCallback)
+            {
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+            }
+            return result__.sentSynchronously();
         }
 
         public Ice.AsyncResult<Callback_Admin_getNodeProcessorSocketCount> begin_getNodeProcessorSocketCount(string name)
@@ -976,17 +2707,77 @@ namespace IceGrid
 
         public int end_getNodeProcessorSocketCount(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getNodeProcessorSocketCount_name, is__ => is__.readInt());
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getNodeProcessorSocketCount_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(NodeNotExistException)
+                {
+                    throw;
+                }
+                catch(NodeUnreachableException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            int ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = is__.readInt();
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getNodeProcessorSocketCount> begin_getNodeProcessorSocketCount(string name, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getNodeProcessorSocketCount>(__getNodeProcessorSocketCount_name, Ice.OperationMode.Nonmutating, getNodeProcessorSocketCount_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => os__.writeString(name));
+            checkAsyncTwowayOnly__(__getNodeProcessorSocketCount_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getNodeProcessorSocketCount> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getNodeProcessorSocketCount>(this, __getNodeProcessorSocketCount_name, getNodeProcessorSocketCount_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__getNodeProcessorSocketCount_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(name);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void getNodeProcessorSocketCount_completed__(Ice.AsyncResult r__, Callback_Admin_getNodeProcessorSocketCount cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_getNodeProcessorSocketCount, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            int ret__;
+            try
+            {
+                ret__ = end_getNodeProcessorSocketCount(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         public void shutdownNode(string name)
@@ -1001,7 +2792,31 @@ namespace IceGrid
 
         private void shutdownNode(string name, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__shutdownNode_name, true, false, context__, explicitContext__, (d__, c__) => { d__.shutdownNode(name, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__shutdownNode_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.shutdownNode(name, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_getAllNodeNames> begin_getAllNodeNames()
@@ -1026,7 +2841,25 @@ namespace IceGrid
 
         public string[] end_getAllNodeNames(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getAllNodeNames_name, is__ => is__.readStringSeq());
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getAllNodeNames_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            string[] ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = is__.readStringSeq();
+            is__.endReadEncaps();
+            return ret__;
         }
 
         public bool pingRegistry(string name)
@@ -1041,7 +2874,30 @@ namespace IceGrid
 
         private bool pingRegistry(string name, Dictionary<string, string> context__, bool explicitContext__)
         {
-            return invoke__(__pingRegistry_name, true, true, context__, explicitContext__, (d__, c__) => d__.pingRegistry(name, c__));
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__pingRegistry_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    return tmp__.pingRegistry(name, context__);
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapperRelaxed__(del, ex__, true, ref cnt);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_getRegistryInfo> begin_getRegistryInfo(string name)
@@ -1066,17 +2922,82 @@ namespace IceGrid
 
         public RegistryInfo end_getRegistryInfo(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getRegistryInfo_name, is__ => { RegistryInfo r__ = new RegistryInfo(); r__.read__(is__); return r__; });
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getRegistryInfo_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(RegistryNotExistException)
+                {
+                    throw;
+                }
+                catch(RegistryUnreachableException)
+                {
+                    throw;
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            RegistryInfo ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = null;
+            if(ret__ == null)
+            {
+                ret__ = new RegistryInfo();
+            }
+            ret__.read__(is__);
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getRegistryInfo> begin_getRegistryInfo(string name, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getRegistryInfo>(__getRegistryInfo_name, Ice.OperationMode.Idempotent, getRegistryInfo_completed__, ctx__, explicitContext__, cb__, cookie__, os__ => os__.writeString(name));
+            checkAsyncTwowayOnly__(__getRegistryInfo_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getRegistryInfo> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getRegistryInfo>(this, __getRegistryInfo_name, getRegistryInfo_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__getRegistryInfo_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(name);
+                os__.endWriteEncaps();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
 
         private void getRegistryInfo_completed__(Ice.AsyncResult r__, Callback_Admin_getRegistryInfo cb__, Ice.ExceptionCallback excb__)
         {
-            completed__(r__, end_getRegistryInfo, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
+            RegistryInfo ret__;
+            try
+            {
+                ret__ = end_getRegistryInfo(r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__);
+            }
         }
 
         public void shutdownRegistry(string name)
@@ -1091,7 +3012,31 @@ namespace IceGrid
 
         private void shutdownRegistry(string name, Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__shutdownRegistry_name, true, true, context__, explicitContext__, (d__, c__) => { d__.shutdownRegistry(name, c__); return true; });
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__shutdownRegistry_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.shutdownRegistry(name, context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapperRelaxed__(del, ex__, true, ref cnt);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public void shutdown()
@@ -1106,12 +3051,30 @@ namespace IceGrid
 
         private void shutdown(Dictionary<string, string> context__, bool explicitContext__)
         {
-            invoke__(__shutdown_name, false, false, context__, explicitContext__, (d__, c__) => { d__.shutdown(c__); return true; });
-        }
-
-        private void shutdown_completed__(Ice.AsyncResult r__, Callback_Admin_shutdown cb__, Ice.ExceptionCallback excb__)
-        {
-            completed__(r__, r => { end_shutdown(r); return true; }, ret__ => { if(cb__ != null) { cb__(); } }, excb__);
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    tmp__.shutdown(context__);
+                    return;
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapper__(del, ex__);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Dictionary<string, string> getSliceChecksums()
@@ -1126,7 +3089,30 @@ namespace IceGrid
 
         private Dictionary<string, string> getSliceChecksums(Dictionary<string, string> context__, bool explicitContext__)
         {
-            return invoke__(__getSliceChecksums_name, true, true, context__, explicitContext__, (d__, c__) => d__.getSliceChecksums(c__));
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ del = null;
+                try
+                {
+                    checkTwowayOnly__(__getSliceChecksums_name);
+                    del = getDelegate__(false);
+                    AdminDel_ tmp__ = (AdminDel_)del;
+                    return tmp__.getSliceChecksums(context__);
+                }
+                catch(IceInternal.LocalExceptionWrapper ex__)
+                {
+                    handleExceptionWrapperRelaxed__(del, ex__, true, ref cnt);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(del, ex__, true, ref cnt);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_Admin_getSliceChecksums> begin_getSliceChecksums()
@@ -1151,72 +3137,39 @@ namespace IceGrid
 
         public Dictionary<string, string> end_getSliceChecksums(Ice.AsyncResult r__)
         {
-            return finish__(r__, __getSliceChecksums_name, Ice.SliceChecksumDictHelper.read);
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __getSliceChecksums_name);
+            if(!outAsync__.wait__())
+            {
+                try
+                {
+                    outAsync__.throwUserException__();
+                }
+                catch(Ice.UserException ex__)
+                {
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
+                }
+            }
+            Dictionary<string, string> ret__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
+            ret__ = Ice.SliceChecksumDictHelper.read(is__);
+            is__.endReadEncaps();
+            return ret__;
         }
 
         private Ice.AsyncResult<Callback_Admin_getSliceChecksums> begin_getSliceChecksums(Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return begin__<Callback_Admin_getSliceChecksums>(__getSliceChecksums_name, Ice.OperationMode.Nonmutating, getSliceChecksums_completed__, ctx__, explicitContext__, cb__, cookie__, null);
-        }
-
-        private void getSliceChecksums_completed__(Ice.AsyncResult r__, Callback_Admin_getSliceChecksums cb__, Ice.ExceptionCallback excb__)
-        {
-            completed__(r__, end_getSliceChecksums, ret__ => { if(cb__ != null) { cb__(ret__); } }, excb__);
-        }
-
-        private T invoke__<T>(string name, bool twoway, bool relaxed, Dictionary<string, string> context__, bool explicitContext__, System.Func<AdminDel_, Dictionary<string, string>, T> call)
-        {
-            if(explicitContext__ && context__ == null)
-            {
-                context__ = emptyContext_;
-            }
-            int cnt = 0;
-            while(true)
-            {
-                Ice.ObjectDel_ del = null;
-                try
-                {
-                    if(twoway)
-                    {
-                        checkTwowayOnly__(name);
-                    }
-                    del = getDelegate__(false);
-                    return call((AdminDel_)del, context__);
-                }
-                catch(IceInternal.LocalExceptionWrapper ex__)
-                {
-                    if(relaxed)
-                    {
-                        handleExceptionWrapperRelaxed__(del, ex__, true, ref cnt);
-                    }
-                    else
-                    {
-                        handleExceptionWrapper__(del, ex__);
-                    }
-                }
-                catch(Ice.LocalException ex__)
-                {
-                    handleException__(del, ex__, true, ref cnt);
-                }
-            }
-        }
-
-        private Ice.AsyncResult<T> begin__<T>(string name, Ice.OperationMode mode, IceInternal.ProxyTwowayCallback<T> completed, Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__, System.Action<IceInternal.BasicStream> write)
-        {
-            checkAsyncTwowayOnly__(name);
-            IceInternal.TwowayOutgoingAsync<T> result__ = new IceInternal.TwowayOutgoingAsync<T>(this, name, completed, cookie__);
+            checkAsyncTwowayOnly__(__getSliceChecksums_name);
+            IceInternal.TwowayOutgoingAsync<Callback_Admin_getSliceChecksums> result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_getSliceChecksums>(this, __getSliceChecksums_name, getSliceChecksums_completed__, cookie__);
             if(cb__ != null)
             {
                 result__.whenCompletedWithAsyncCallback(cb__);
             }
             try
             {
-                result__.prepare__(name, mode, ctx__, explicitContext__);
+                result__.prepare__(__getSliceChecksums_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
                 IceInternal.BasicStream os__ = result__.ostr__;
-                if(write != null)
-                {
-                    write(os__);
-                }
                 os__.endWriteEncaps();
                 result__.send__(true);
             }
@@ -1227,34 +3180,12 @@ namespace IceGrid
             return result__;
         }
 
-        private T finish__<T>(Ice.AsyncResult r__, string name, System.Func<IceInternal.BasicStream, T> read)
+        private void getSliceChecksums_completed__(Ice.AsyncResult r__, Callback_Admin_getSliceChecksums cb__, Ice.ExceptionCallback excb__)
         {
-            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
-            IceInternal.OutgoingAsyncBase.check__(outAsync__, this, name);
-            if(!outAsync__.wait__())
-            {
-                try
-                {
-                    outAsync__.throwUserException__();
-                }
-                catch(Ice.UserException ex__) when (!AdminDelM_.declared__(name, ex__))
-                {
-                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
-                }
-            }
-            IceInternal.BasicStream is__ = outAsync__.istr__;
-            is__.startReadEncaps();
-            T ret__ = read == null ? default(T) : read(is__);
-            is__.endReadEncaps();
-            return ret__;
-        }
-
-        private static void completed__<T>(Ice.AsyncResult r__, System.Func<Ice.AsyncResult, T> end, System.Action<T> cb, Ice.ExceptionCallback excb__)
-        {
-            T ret__;
+            Dictionary<string, string> ret__;
             try
             {
-                ret__ = end(r__);
+                ret__ = end_getSliceChecksums(r__);
             }
             catch(Ice.Exception ex__)
             {
@@ -1264,29 +3195,10 @@ namespace IceGrid
                 }
                 return;
             }
-            cb(ret__);
-        }
-
-        private bool async__<T>(Ice.AMICallbackBase cb__, string name, IceInternal.ProxyTwowayCallback<T> completed, System.Func<Ice.AsyncResult<T>> begin, T response)
-        {
-            Ice.AsyncResult<T> result__;
-            try
+            if(cb__ != null)
             {
-                checkTwowayOnly__(name);
-                result__ = begin();
+                cb__(ret__);
             }
-            catch(Ice.TwowayOnlyException ex__)
-            {
-                IceInternal.TwowayOutgoingAsync<T> failed__ = new IceInternal.TwowayOutgoingAsync<T>(this, name, completed, null);
-                failed__.exceptionAsync__(ex__);
-                result__ = failed__;
-            }
-            result__.whenCompleted(response, cb__.exception__);
-            if(cb__ is Ice.AMISentCallback)
-            {
-                result__.whenSent(cb__.sent__);
-            }
-            return result__.sentSynchronously();
         }
     }
 }
