@@ -9,6 +9,7 @@ namespace Example
             IceBoxExample.Run();
             IceStormExample.Run();
             IceGridAdminExample.Run();
+            IceGridSessionExample.Run();
         }
     }
 }

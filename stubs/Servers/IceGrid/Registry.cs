@@ -316,7 +316,8 @@ namespace Servers
                 }
                 string name = substitute(a.name, vars);
                 r.adapters[i] = new AdapterDescriptor(name, a.description, substitute(string.IsNullOrEmpty(a.id) ? r.id + "." + name : a.id, vars),
-                                                      substitute(a.replicaGroupId, vars), a.priority, a.registerProcess, a.serverLifetime, objs, a.allocatables);
+                                                      substitute(a.replicaGroupId, vars), a.priority, a.registerProcess, a.serverLifetime, objs,
+                                                      System.Array.ConvertAll(a.allocatables ?? new ObjectDescriptor[0], o => new ObjectDescriptor(new Ice.Identity(substitute(o.id.name, vars), substitute(o.id.category, vars)), o.type)));
             }
             return r;
         }
