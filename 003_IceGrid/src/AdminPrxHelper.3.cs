@@ -33,7 +33,7 @@ namespace IceGrid
             // AMISentCallback. Plain callbacks get only the response or the exception.
             if(cb__ is Ice.AMISentCallback)
             {
-                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(((Ice.AMISentCallback)cb__).sent__));
             }
             // True means the request went out on the calling thread, so the sent callback may
             // already have run before this returns.
@@ -61,7 +61,7 @@ namespace IceGrid
                                    new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(((Ice.AMISentCallback)cb__).sent__));
             }
             return result__.sentSynchronously();
         }
@@ -435,7 +435,7 @@ namespace IceGrid
                                    new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(((Ice.AMISentCallback)cb__).sent__));
             }
             return result__.sentSynchronously();
         }
@@ -461,7 +461,7 @@ namespace IceGrid
                                    new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(((Ice.AMISentCallback)cb__).sent__));
             }
             return result__.sentSynchronously();
         }
@@ -595,7 +595,7 @@ namespace IceGrid
                                    new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(((Ice.AMISentCallback)cb__).sent__));
             }
             return result__.sentSynchronously();
         }
@@ -621,7 +621,7 @@ namespace IceGrid
                                    new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(((Ice.AMISentCallback)cb__).sent__));
             }
             return result__.sentSynchronously();
         }
@@ -760,7 +760,7 @@ namespace IceGrid
                                    new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(((Ice.AMISentCallback)cb__).sent__));
             }
             return result__.sentSynchronously();
         }
@@ -786,7 +786,7 @@ namespace IceGrid
                                    new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(((Ice.AMISentCallback)cb__).sent__));
             }
             return result__.sentSynchronously();
         }

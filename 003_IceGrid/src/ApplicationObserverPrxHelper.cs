@@ -364,7 +364,7 @@ namespace IceGrid
             result.whenCompleted(new Callback_ApplicationObserver_applicationInit(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                result.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result.whenSent(new Ice.AsyncCallback(((Ice.AMISentCallback)cb__).sent__));
             }
             return result.sentSynchronously();
         }
@@ -375,7 +375,7 @@ namespace IceGrid
             result.whenCompleted(new Callback_ApplicationObserver_applicationInit(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                result.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result.whenSent(new Ice.AsyncCallback(((Ice.AMISentCallback)cb__).sent__));
             }
             return result.sentSynchronously();
         }

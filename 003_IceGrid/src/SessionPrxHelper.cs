@@ -648,7 +648,7 @@ namespace IceGrid
                 // A fresh result is built only to carry the exception; the null cookie means no
                 // user state is attached to it.
                 r__ = new IceInternal.TwowayOutgoingAsync<Callback_Session_allocateObjectById>(this, __allocateObjectById_name, allocateObjectById_completed__, null);
-                ((IceInternal.OutgoingAsync)r__).exceptionAsync__(ex__);
+                r__.exceptionAsync__(ex__);
             }
             // If begin_ failed with TwowayOnlyException, attaching the callbacks here to the
             // already-failed result still delivers the failure to cb__.exception__.
@@ -675,7 +675,7 @@ namespace IceGrid
             catch(Ice.TwowayOnlyException ex__)
             {
                 r__ = new IceInternal.TwowayOutgoingAsync<Callback_Session_allocateObjectById>(this, __allocateObjectById_name, allocateObjectById_completed__, null);
-                ((IceInternal.OutgoingAsync)r__).exceptionAsync__(ex__);
+                r__.exceptionAsync__(ex__);
             }
             r__.whenCompleted(new Callback_Session_allocateObjectById(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
@@ -817,7 +817,7 @@ namespace IceGrid
             catch(Ice.TwowayOnlyException ex__)
             {
                 r__ = new IceInternal.TwowayOutgoingAsync<Callback_Session_allocateObjectByType>(this, __allocateObjectByType_name, allocateObjectByType_completed__, null);
-                ((IceInternal.OutgoingAsync)r__).exceptionAsync__(ex__);
+                r__.exceptionAsync__(ex__);
             }
             r__.whenCompleted(new Callback_Session_allocateObjectByType(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
@@ -842,7 +842,7 @@ namespace IceGrid
             catch(Ice.TwowayOnlyException ex__)
             {
                 r__ = new IceInternal.TwowayOutgoingAsync<Callback_Session_allocateObjectByType>(this, __allocateObjectByType_name, allocateObjectByType_completed__, null);
-                ((IceInternal.OutgoingAsync)r__).exceptionAsync__(ex__);
+                r__.exceptionAsync__(ex__);
             }
             r__.whenCompleted(new Callback_Session_allocateObjectByType(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)

@@ -19,6 +19,7 @@ namespace Ice
         bool isSent();
         bool sentSynchronously();
         AsyncResult whenSent(AsyncCallback cb);
+        void exceptionAsync__(Exception ex);
     }
 
     public interface AsyncResult<T> : AsyncResult
@@ -31,6 +32,7 @@ namespace Ice
     public interface AMISentCallback
     {
         void ice_sent();
+        void sent__(AsyncResult r);
     }
 
     public abstract class AMICallbackBase
