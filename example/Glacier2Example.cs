@@ -14,10 +14,10 @@ namespace Example
                 new Servers.RouterSessionControl(adapter, "session1");
                 Glacier2.SessionControlPrx control = Glacier2.SessionControlPrxHelper.checkedCast(
                     client.stringToProxy("session1/control@Glacier2Example.Router"));
-                System.Console.WriteLine("session timeout: " + control.getSessionTimeout());
-                System.Console.WriteLine("categories: " + Glacier2.StringSetPrxHelper.checkedCast(control.categories()));
-                System.Console.WriteLine("adapter ids: " + control.end_adapterIds(control.begin_adapterIds()));
-                System.Console.WriteLine("identities: " + control.identities());
+                System.Console.WriteLine("Glacier2: session timeout: " + control.getSessionTimeout());
+                System.Console.WriteLine("Glacier2: categories: " + Glacier2.StringSetPrxHelper.checkedCast(control.categories()));
+                System.Console.WriteLine("Glacier2: adapter ids: " + control.end_adapterIds(control.begin_adapterIds()));
+                System.Console.WriteLine("Glacier2: identities: " + control.identities());
                 control.destroy();
                 try
                 {
@@ -25,7 +25,7 @@ namespace Example
                 }
                 catch(Ice.ObjectNotExistException ex)
                 {
-                    System.Console.WriteLine("after destroy: " + ex.ice_name());
+                    System.Console.WriteLine("Glacier2: after destroy: " + ex.ice_name());
                 }
             }
             finally
