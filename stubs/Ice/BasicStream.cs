@@ -491,7 +491,7 @@ namespace IceInternal
             }
             if(writeIndex_ == null)
             {
-                writeIndex_ = new Dictionary<Ice.Object, int>(ReferenceComparer.Instance);
+                writeIndex_ = new Dictionary<Ice.Object, int>(ReferenceEqualityComparer.Instance);
                 writePending_ = new List<Ice.Object>();
             }
             int index;
@@ -641,21 +641,6 @@ namespace IceInternal
                     throw new Ice.UnknownUserException(first.StartsWith("::") ? first.Substring(2) : first);
                 }
                 id = readString();
-            }
-        }
-
-        private sealed class ReferenceComparer : IEqualityComparer<Ice.Object>
-        {
-            internal static readonly ReferenceComparer Instance = new ReferenceComparer();
-
-            public bool Equals(Ice.Object a, Ice.Object b)
-            {
-                return object.ReferenceEquals(a, b);
-            }
-
-            public int GetHashCode(Ice.Object o)
-            {
-                return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(o);
             }
         }
     }
