@@ -589,7 +589,7 @@ namespace IceInternal
             while(true)
             {
                 System.Type t = TypeIds.find(id);
-                if(t != null && id != "::Ice::Object" && typeof(Ice.Object).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(System.Type.EmptyTypes) != null)
+                if(t != null && typeof(Ice.Object).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(System.Type.EmptyTypes) != null)
                 {
                     Ice.Object v = (Ice.Object)System.Activator.CreateInstance(t);
                     v.read__(this, false);
@@ -662,10 +662,6 @@ namespace IceInternal
                     return t;
                 }
                 string name = id.StartsWith("::") ? id.Substring(2).Replace("::", ".") : id.Replace("::", ".");
-                if(name == "Ice.Object")
-                {
-                    name = "Ice.ObjectImpl";
-                }
                 foreach(System.Reflection.Assembly a in System.AppDomain.CurrentDomain.GetAssemblies())
                 {
                     t = a.GetType(name);
