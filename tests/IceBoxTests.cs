@@ -88,8 +88,10 @@ namespace Tests
         [InlineData(false)]
         public void ShutdownStopsTheManagersCommunicator(bool collocated)
         {
-            Manager(collocated).shutdown();
+            ServiceManagerPrx manager = Manager(collocated);
+            manager.shutdown();
             Assert.True(server_.isShutdown());
+            Assert.Throws<Ice.NoEndpointException>(() => manager.shutdown());
         }
 
         [Fact]

@@ -91,7 +91,9 @@ namespace Tests
             ApplicationDescriptor d = new ApplicationDescriptor();
             d.name = name;
             d.serverTemplates = new Dictionary<string, TemplateDescriptor>();
-            d.serverTemplates["Worker"] = new TemplateDescriptor(Server("Worker-${index}"), new string[] { "index" }, new Dictionary<string, string> { { "index", "0" } });
+            ServerDescriptor worker = Server("Worker-${index}");
+            worker.options = new string[] { "--id=${index}", "--in=${application}" };
+            d.serverTemplates["Worker"] = new TemplateDescriptor(worker, new string[] { "index" }, new Dictionary<string, string> { { "index", "0" } });
             d.nodes = new Dictionary<string, NodeDescriptor>();
             d.nodes["node1"] = new NodeDescriptor(null, null, new ServerDescriptor[] { Server(server) }, "", "", null);
             return d;
@@ -126,6 +128,7 @@ namespace Tests
             admin.updateApplication(u);
             admin.instantiateServer("Demo", "node1", new ServerInstanceDescriptor("Worker", new Dictionary<string, string> { { "index", "7" } }, null, null));
             admin.instantiateServer("Demo", "node1", new ServerInstanceDescriptor("Worker", null, null, null));
+            Assert.Equal(new string[] { "--id=7", "--in=Demo" }, admin.getServerInfo("Worker-7").descriptor.options);
             info = admin.getApplicationInfo("Demo");
             Assert.Equal(5, info.revision);
             Assert.Equal("updated", info.descriptor.description);

@@ -299,7 +299,10 @@ namespace Tests
 
             Assert.Equal(new[] { "thr", "ee", "fou", "r" }, ReadAll(session.openServerStdOut("printer", 2), 3));
             Assert.Equal(new[] { "oops" }, ReadAll(session.end_openServerStdErr(session.begin_openServerStdErr("printer", -1)), 10));
-            Assert.Contains("applicationAdded Demo", ReadAll(session.openRegistryStdOut("Master", -1), 100));
+            admin.addObjectWithType(client_.stringToProxy("cat/obj@Somewhere"), "::Demo::T");
+            List<string> registryOut = ReadAll(session.openRegistryStdOut("Master", -1), 100);
+            Assert.Contains("applicationAdded Demo", registryOut);
+            Assert.Contains("objectAdded cat/obj", registryOut);
             Assert.Empty(ReadAll(session.openRegistryStdErr("Master", 0), 100));
             Assert.Equal(new[] { "server `printer' Active" }, ReadAll(session.end_openNodeStdOut(session.begin_openNodeStdOut("node1", 1)), 100));
             Assert.Empty(ReadAll(session.openNodeStdErr("node1", -1), 100));

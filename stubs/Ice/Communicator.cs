@@ -170,12 +170,22 @@ namespace Ice
             return p == null ? "" : p.ToString();
         }
 
+        //
+        // The adapters stop taking requests: a later call fails as one to a server that has gone away.
+        //
         public void shutdown()
         {
+            List<ObjectAdapter> adapters;
             lock(this)
             {
                 shutdown_ = true;
                 System.Threading.Monitor.PulseAll(this);
+                adapters = new List<ObjectAdapter>(adapters_);
+                adapters_.Clear();
+            }
+            foreach(ObjectAdapter a in adapters)
+            {
+                a.destroy();
             }
         }
 
@@ -200,19 +210,11 @@ namespace Ice
 
         public void destroy()
         {
-            List<ObjectAdapter> adapters;
             lock(this)
             {
                 destroyed_ = true;
-                shutdown_ = true;
-                System.Threading.Monitor.PulseAll(this);
-                adapters = new List<ObjectAdapter>(adapters_);
-                adapters_.Clear();
             }
-            foreach(ObjectAdapter a in adapters)
-            {
-                a.destroy();
-            }
+            shutdown();
         }
     }
 
@@ -315,10 +317,6 @@ namespace Ice
             ObjectPrxHelper p = new ObjectPrxHelper();
             p.setup__(communicator_, (Identity)id.Clone(), "", name_, true, null);
             return p;
-        }
-
-        public void deactivate()
-        {
         }
 
         public void destroy()

@@ -303,6 +303,19 @@ namespace Servers
                 throw new DeploymentException("a server has no id");
             }
             vars["server"] = r.id;
+            System.Converter<string, string> sub = delegate(string v) { return substitute(v, vars); };
+            r.exe = sub(sd.exe);
+            r.pwd = sub(sd.pwd);
+            r.options = System.Array.ConvertAll(sd.options ?? new string[0], sub);
+            r.envs = System.Array.ConvertAll(sd.envs ?? new string[0], sub);
+            r.description = sub(sd.description);
+            r.user = sub(sd.user);
+            r.activation = sub(sd.activation);
+            r.activationTimeout = sub(sd.activationTimeout);
+            r.deactivationTimeout = sub(sd.deactivationTimeout);
+            PropertySetDescriptor ps = sd.propertySet ?? new PropertySetDescriptor(new string[0], new PropertyDescriptor[0]);
+            r.propertySet = new PropertySetDescriptor(ps.references, System.Array.ConvertAll(ps.properties ?? new PropertyDescriptor[0],
+                                                      pd => new PropertyDescriptor(pd.name, sub(pd.value))));
             AdapterDescriptor[] ads = sd.adapters ?? new AdapterDescriptor[0];
             r.adapters = new AdapterDescriptor[ads.Length];
             for(int i = 0; i < ads.Length; ++i)

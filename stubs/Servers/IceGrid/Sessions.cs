@@ -136,7 +136,9 @@ namespace Servers
             IceGridRegistry.Server server = arg as IceGridRegistry.Server;
             ApplicationInfo info = arg as ApplicationInfo;
             ApplicationUpdateInfo update = arg as ApplicationUpdateInfo;
-            string name = info != null ? info.descriptor.name : update != null ? update.descriptor.name : server != null ? server.id + " " + server.state : arg.ToString();
+            ObjectInfo obj = arg as ObjectInfo;
+            string name = info != null ? info.descriptor.name : update != null ? update.descriptor.name : server != null ? server.id + " " + server.state
+                        : obj != null ? obj.proxy.ice_getIdentity().ToString() : arg.ToString();
             lines("registry/" + replicaName + "/stdout").Add(kind + " " + name);
             switch(kind)
             {
