@@ -102,8 +102,10 @@ namespace Tests
             manager.begin_stopService("Hello").whenCompleted(() => stopped = true, ex => Assert.Fail(ex.ToString()));
             Assert.True(stopped);
 
-            Ice.AsyncResult r = manager.begin_startService("Hello", r_ => Assert.Equal("cookie", r_.AsyncState), "cookie");
+            object cookie = null;
+            Ice.AsyncResult r = manager.begin_startService("Hello", r_ => cookie = r_.AsyncState, "cookie");
             manager.end_startService(r);
+            Assert.Equal("cookie", cookie);
 
             ServiceObserverI observer = new ServiceObserverI();
             manager.end_addObserver(manager.begin_addObserver(Observer(false, observer)));

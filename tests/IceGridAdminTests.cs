@@ -318,6 +318,11 @@ namespace Tests
             admin.startServer("Hello");
             admin.syncApplication(Demo("Demo", "Hello"));
             Assert.Equal(ServerState.Active, admin.getServerState("Hello"));
+            ApplicationDescriptor twice = Demo("Demo", "Hello");
+            twice.nodes["node1"].servers[0].exe = "./new";
+            twice.nodes["node1"].servers = new ServerDescriptor[] { twice.nodes["node1"].servers[0], Server("Hello") };
+            Assert.Throws<DeploymentException>(() => admin.syncApplication(twice));
+            Assert.Equal("./server", admin.getServerInfo("Hello").descriptor.exe);
 
             registry_.lockUser = "other";
             Assert.Equal("other", Assert.Throws<AccessDeniedException>(() => admin.removeApplication("Demo")).lockUserId);

@@ -452,6 +452,9 @@ namespace Tests
             Assert.Throws<ParseException>(() => parser.parse(imports, null));
             registry_.defaultTemplates = Parser(true).parse(File(Xml), null);
             Assert.True(parser.parse(imports, admin).serverTemplates.ContainsKey("T"));
+            string own = File("<application name='A' import-default-templates='true'><server-template id='Own'><server id='own' exe='own'/></server-template></application>");
+            Assert.True(parser.parse(own, admin).serverTemplates.ContainsKey("Own"));
+            Assert.False(registry_.defaultTemplates.serverTemplates.ContainsKey("Own"));
         }
     }
 }

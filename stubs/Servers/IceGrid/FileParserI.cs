@@ -36,8 +36,8 @@ namespace Servers
                 try
                 {
                     ApplicationDescriptor t = adminProxy.getDefaultApplicationDescriptor();
-                    d.serverTemplates = t.serverTemplates ?? d.serverTemplates;
-                    d.serviceTemplates = t.serviceTemplates ?? d.serviceTemplates;
+                    d.serverTemplates = new Dictionary<string, TemplateDescriptor>(t.serverTemplates ?? d.serverTemplates);
+                    d.serviceTemplates = new Dictionary<string, TemplateDescriptor>(t.serviceTemplates ?? d.serviceTemplates);
                 }
                 catch(DeploymentException ex)
                 {

@@ -174,6 +174,7 @@ namespace Servers
             Dictionary<Ice.Identity, ObjectInfo> objs = new Dictionary<Ice.Identity, ObjectInfo>();
             Dictionary<string, string> owners = new Dictionary<string, string>();
             Dictionary<string, string> groups = new Dictionary<string, string>();
+            System.Action commit = delegate {};
             Ice.Communicator communicator = adapter.getCommunicator();
             System.Action<ObjectDescriptor[], string> declare = delegate(ObjectDescriptor[] ods, string adapterId)
             {
@@ -214,8 +215,7 @@ namespace Servers
                         s.id = sd.id;
                         s.application = d.name;
                         s.node = n.Key;
-                        s.revision = info.revision;
-                        s.descriptor = sd;
+                        commit += delegate { s.revision = info.revision; s.descriptor = sd; };
                         srv[sd.id] = s;
                         foreach(AdapterDescriptor ad in sd.adapters)
                         {
@@ -255,6 +255,7 @@ namespace Servers
             adapterServers = owners;
             replicaGroups = groups;
             declaredObjects = declared;
+            commit();
         }
 
         //
