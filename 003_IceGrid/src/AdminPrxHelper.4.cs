@@ -360,7 +360,7 @@ namespace IceGrid
             try
             {
                 // shutdownRegistry is marked Idempotent, which lets the runtime retry it after
-                // some transport failures; the other operations in this class use Normal.
+                // some transport failures.
                 result__.prepare__(__shutdownRegistry_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
                 IceInternal.BasicStream os__ = result__.ostr__;
                 os__.writeString(name);
@@ -762,8 +762,7 @@ namespace IceGrid
             {
                 try
                 {
-                    // syncApplication is the only operation here that can report
-                    // AccessDeniedException to the caller unchanged.
+                    // syncApplication reports AccessDeniedException to the caller unchanged.
                     outAsync__.throwUserException__();
                 }
                 catch(AccessDeniedException)
