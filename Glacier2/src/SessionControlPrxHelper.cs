@@ -517,7 +517,7 @@ namespace Glacier2
             Ice.AsyncResult<Callback_SessionControl_destroy> r__ = begin_destroy();
             // The response and exception members of cb__ are cast to the typed delegates. cb__
             // must not be null, or this line throws.
-            r__.whenCompleted((Callback_SessionControl_destroy)cb__.response__, (Ice.ExceptionCallback)cb__.exception__);
+            r__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
                 r__.whenSent(new Ice.AsyncCallback(cb__.sent__));
@@ -528,7 +528,7 @@ namespace Glacier2
         public bool destroy_async(AMI_SessionControl_destroy cb__, System.Collections.Generic.Dictionary<string, string> ctx__)
         {
             Ice.AsyncResult<Callback_SessionControl_destroy> r__ = begin_destroy(ctx__);
-            r__.whenCompleted((Callback_SessionControl_destroy)cb__.response__, (Ice.ExceptionCallback)cb__.exception__);
+            r__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
                 r__.whenSent(new Ice.AsyncCallback(cb__.sent__));
