@@ -392,7 +392,7 @@ namespace IceBox
         public bool startService_async(AMI_ServiceManager_startService cb__, string service)
         {
             Ice.AsyncResult<Callback_ServiceManager_startService> r__ = begin_startService(service);
-            r__.whenCompleted((Callback_ServiceManager_startService)cb__.response__, (Ice.ExceptionCallback)cb__.exception__);
+            r__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
                 r__.whenSent(new Ice.AsyncCallback(cb__.sent__));
@@ -403,7 +403,7 @@ namespace IceBox
         public bool startService_async(AMI_ServiceManager_startService cb__, string service, Dictionary<string, string> ctx__)
         {
             Ice.AsyncResult<Callback_ServiceManager_startService> r__ = begin_startService(service, ctx__);
-            r__.whenCompleted((Callback_ServiceManager_startService)cb__.response__, (Ice.ExceptionCallback)cb__.exception__);
+            r__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
                 r__.whenSent(new Ice.AsyncCallback(cb__.sent__));
@@ -502,7 +502,7 @@ namespace IceBox
         public bool stopService_async(AMI_ServiceManager_stopService cb__, string service)
         {
             Ice.AsyncResult<Callback_ServiceManager_stopService> r__ = begin_stopService(service);
-            r__.whenCompleted((Callback_ServiceManager_stopService)cb__.response__, (Ice.ExceptionCallback)cb__.exception__);
+            r__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
                 r__.whenSent(new Ice.AsyncCallback(cb__.sent__));
@@ -513,7 +513,7 @@ namespace IceBox
         public bool stopService_async(AMI_ServiceManager_stopService cb__, string service, Dictionary<string, string> ctx__)
         {
             Ice.AsyncResult<Callback_ServiceManager_stopService> r__ = begin_stopService(service, ctx__);
-            r__.whenCompleted((Callback_ServiceManager_stopService)cb__.response__, (Ice.ExceptionCallback)cb__.exception__);
+            r__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
                 r__.whenSent(new Ice.AsyncCallback(cb__.sent__));
@@ -579,7 +579,7 @@ namespace IceBox
         public bool addObserver_async(AMI_ServiceManager_addObserver cb__, ServiceObserverPrx observer)
         {
             Ice.AsyncResult<Callback_ServiceManager_addObserver> r__ = begin_addObserver(observer);
-            r__.whenCompleted((Callback_ServiceManager_addObserver)cb__.response__, (Ice.ExceptionCallback)cb__.exception__);
+            r__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
                 r__.whenSent(new Ice.AsyncCallback(cb__.sent__));
@@ -590,7 +590,7 @@ namespace IceBox
         public bool addObserver_async(AMI_ServiceManager_addObserver cb__, ServiceObserverPrx observer, Dictionary<string, string> ctx__)
         {
             Ice.AsyncResult<Callback_ServiceManager_addObserver> r__ = begin_addObserver(observer, ctx__);
-            r__.whenCompleted((Callback_ServiceManager_addObserver)cb__.response__, (Ice.ExceptionCallback)cb__.exception__);
+            r__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
                 r__.whenSent(new Ice.AsyncCallback(cb__.sent__));

@@ -154,7 +154,7 @@ namespace IceBox
         public bool servicesStarted_async(AMI_ServiceObserver_servicesStarted cb__, string[] services)
         {
             Ice.AsyncResult<Callback_ServiceObserver_servicesStarted> r__ = begin_servicesStarted(services);
-            r__.whenCompleted((Callback_ServiceObserver_servicesStarted)cb__.response__, (Ice.ExceptionCallback)cb__.exception__);
+            r__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
                 r__.whenSent(new Ice.AsyncCallback(cb__.sent__));
@@ -165,7 +165,7 @@ namespace IceBox
         public bool servicesStarted_async(AMI_ServiceObserver_servicesStarted cb__, string[] services, Dictionary<string, string> ctx__)
         {
             Ice.AsyncResult<Callback_ServiceObserver_servicesStarted> r__ = begin_servicesStarted(services, ctx__);
-            r__.whenCompleted((Callback_ServiceObserver_servicesStarted)cb__.response__, (Ice.ExceptionCallback)cb__.exception__);
+            r__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
                 r__.whenSent(new Ice.AsyncCallback(cb__.sent__));
@@ -231,7 +231,7 @@ namespace IceBox
         public bool servicesStopped_async(AMI_ServiceObserver_servicesStopped cb__, string[] services)
         {
             Ice.AsyncResult<Callback_ServiceObserver_servicesStopped> r__ = begin_servicesStopped(services);
-            r__.whenCompleted((Callback_ServiceObserver_servicesStopped)cb__.response__, (Ice.ExceptionCallback)cb__.exception__);
+            r__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
                 r__.whenSent(new Ice.AsyncCallback(cb__.sent__));
@@ -242,7 +242,7 @@ namespace IceBox
         public bool servicesStopped_async(AMI_ServiceObserver_servicesStopped cb__, string[] services, Dictionary<string, string> ctx__)
         {
             Ice.AsyncResult<Callback_ServiceObserver_servicesStopped> r__ = begin_servicesStopped(services, ctx__);
-            r__.whenCompleted((Callback_ServiceObserver_servicesStopped)cb__.response__, (Ice.ExceptionCallback)cb__.exception__);
+            r__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
                 r__.whenSent(new Ice.AsyncCallback(cb__.sent__));
