@@ -867,8 +867,7 @@ public sealed class LinkInfoSeqHelper
     }
     public static LinkInfo[] read(IceInternal.BasicStream is__)
     {
-        const int sz__ = 7;
-        int szx__ = is__.readAndCheckSeqSize(sz__);
+        int szx__ = is__.readAndCheckSeqSize(7);
         LinkInfo[] v__ = new LinkInfo[szx__];
         for(int i__ = 0; i__ < szx__; ++i__)
         {

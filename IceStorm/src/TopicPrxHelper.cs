@@ -482,9 +482,9 @@ public sealed class TopicPrxHelper : Ice.ObjectPrxHelperBase, TopicPrx
         // in the exception callback.
         try
         {
-            // destroy, link, subscribe and subscribeAndGetPublisher are Normal, while the getters
-            // are Nonmutating and unsubscribe is Idempotent. The synchronous wrapper handling
-            // follows the same split.
+            // destroy, link, unlink, subscribe and subscribeAndGetPublisher are Normal, while the
+            // getters are Nonmutating and unsubscribe is Idempotent. The synchronous wrapper
+            // handling follows the same split.
             result__.prepare__(__destroy_name, Ice.OperationMode.Normal, ctx__, explicitContext__);
             // There are no in-parameters, so the encapsulation opened by prepare__ is closed right
             // away.
@@ -561,11 +561,11 @@ public sealed class TopicPrxHelper : Ice.ObjectPrxHelperBase, TopicPrx
         // rejected. An empty sequence gives a zero-length array, never null.
         int szx__ = is__.readAndCheckSeqSize(7);
         ret__ = new LinkInfo[szx__];
-        for(int zx__ = 0; zx__ < szx__; zx__++)
+        for(int ix__ = 0; ix__ < szx__; ix__++)
         {
             // Each slot gets a fresh instance before read__ fills it from the stream.
-            ret__[zx__] = new LinkInfo();
-            ret__[zx__].read__(is__);
+            ret__[ix__] = new LinkInfo();
+            ret__[ix__].read__(is__);
         }
         is__.endReadEncaps();
         return ret__;
