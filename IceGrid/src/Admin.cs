@@ -802,10 +802,9 @@ namespace IceGrid
         public static ReplicaGroupDescriptor[] read(IceInternal.BasicStream is__)
         {
             ReplicaGroupDescriptor[] v__;
-            const int szSize__ = 7;
-            int sz__ = is__.readAndCheckSeqSize(szSize__);
-            v__ = new ReplicaGroupDescriptor[sz__];
-            for(int ix__ = 0; ix__ < sz__; ++ix__)
+            int szx__ = is__.readAndCheckSeqSize(7);
+            v__ = new ReplicaGroupDescriptor[szx__];
+            for(int ix__ = 0; ix__ < szx__; ++ix__)
             {
                 v__[ix__] = new ReplicaGroupDescriptor();
                 v__[ix__].read__(is__);
@@ -839,10 +838,9 @@ namespace IceGrid
         public static ApplicationDescriptor[] read(IceInternal.BasicStream is__)
         {
             ApplicationDescriptor[] v__;
-            const int szSize__ = 10;
-            int sz__ = is__.readAndCheckSeqSize(szSize__);
-            v__ = new ApplicationDescriptor[sz__];
-            for(int ix__ = 0; ix__ < sz__; ++ix__)
+            int szx__ = is__.readAndCheckSeqSize(10);
+            v__ = new ApplicationDescriptor[szx__];
+            for(int ix__ = 0; ix__ < szx__; ++ix__)
             {
                 v__[ix__] = new ApplicationDescriptor();
                 v__[ix__].read__(is__);
@@ -1027,10 +1025,9 @@ namespace IceGrid
         public static NodeUpdateDescriptor[] read(IceInternal.BasicStream is__)
         {
             NodeUpdateDescriptor[] v__;
-            const int szSize__ = 16;
-            int sz__ = is__.readAndCheckSeqSize(szSize__);
-            v__ = new NodeUpdateDescriptor[sz__];
-            for(int ix__ = 0; ix__ < sz__; ++ix__)
+            int szx__ = is__.readAndCheckSeqSize(16);
+            v__ = new NodeUpdateDescriptor[szx__];
+            for(int ix__ = 0; ix__ < szx__; ++ix__)
             {
                 v__[ix__] = new NodeUpdateDescriptor();
                 v__[ix__].read__(is__);

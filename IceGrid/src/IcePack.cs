@@ -184,8 +184,7 @@ namespace IceGrid
             v__ = new ServiceDescriptor[szx__];
             for(int ix__ = 0; ix__ < szx__; ++ix__)
             {
-                IceInternal.ArrayPatcher<ServiceDescriptor> spx__ = new IceInternal.ArrayPatcher<ServiceDescriptor>("::IceGrid::ServiceDescriptor", v__, ix__);
-                is__.readObject(spx__);
+                is__.readObject(new IceInternal.ArrayPatcher<ServiceDescriptor>("::IceGrid::ServiceDescriptor", v__, ix__));
             }
             return v__;
         }
