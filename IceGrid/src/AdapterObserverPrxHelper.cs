@@ -282,9 +282,9 @@ namespace IceGrid
                 else
                 {
                     os__.writeSize(adpts.Length);
-                    for(int ix__5 = 0; ix__5 < adpts.Length; ++ix__5)
+                    for(int ix__ = 0; ix__ < adpts.Length; ++ix__)
                     {
-                        if(adpts[ix__5] == null) { new IceGrid.AdapterInfo().write__(os__); } else { adpts[ix__5].write__(os__); }
+                        if(adpts[ix__] == null) { new IceGrid.AdapterInfo().write__(os__); } else { adpts[ix__].write__(os__); }
                     }
                 }
                 os__.endWriteEncaps();

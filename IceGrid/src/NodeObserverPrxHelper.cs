@@ -4,8 +4,8 @@ namespace IceGrid
 {
 
 /// <summary>
-/// Typed proxy for IceGrid::NodeObserver. Every operation is sent one way, so no call waits for or
-/// decodes a reply. Each operation has blocking, begin/end and older AMI forms.
+/// Typed proxy for IceGrid::NodeObserver. No operation returns a value. Each operation has
+/// blocking, begin/end and older AMI forms.
 /// </summary>
 [System.Runtime.InteropServices.ComVisible(false)]
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.2")]
@@ -294,8 +294,8 @@ public sealed class NodeObserverPrxHelper : Ice.ObjectPrxHelperBase, NodeObserve
     }
 
     /// <summary>
-    /// The operation is one way and returns nothing, so the typed callback takes no arguments. A
-    /// null callback is skipped.
+    /// The operation returns nothing, so the typed callback takes no arguments. A null callback is
+    /// skipped.
     /// </summary>
     private void nodeDown_completed__(Callback_NodeObserver_nodeDown cb__)
     {
@@ -317,7 +317,7 @@ public sealed class NodeObserverPrxHelper : Ice.ObjectPrxHelperBase, NodeObserve
         // Other AMI callbacks receive only response and exception notifications.
         if(cb__ is Ice.AMISentCallback)
         {
-            r__.whenSent((Ice.AsyncCallback)cb__.sent__);
+            r__.whenSent(cb__.sent__);
         }
         return r__.sentSynchronously();
     }
@@ -328,7 +328,7 @@ public sealed class NodeObserverPrxHelper : Ice.ObjectPrxHelperBase, NodeObserve
         r__.whenCompleted(cb__.response__, cb__.exception__);
         if(cb__ is Ice.AMISentCallback)
         {
-            r__.whenSent((Ice.AsyncCallback)cb__.sent__);
+            r__.whenSent(cb__.sent__);
         }
         return r__.sentSynchronously();
     }
@@ -424,7 +424,7 @@ public sealed class NodeObserverPrxHelper : Ice.ObjectPrxHelperBase, NodeObserve
         r__.whenCompleted(cb__.response__, cb__.exception__);
         if(cb__ is Ice.AMISentCallback)
         {
-            r__.whenSent((Ice.AsyncCallback)cb__.sent__);
+            r__.whenSent(cb__.sent__);
         }
         return r__.sentSynchronously();
     }
@@ -435,7 +435,7 @@ public sealed class NodeObserverPrxHelper : Ice.ObjectPrxHelperBase, NodeObserve
         r__.whenCompleted(cb__.response__, cb__.exception__);
         if(cb__ is Ice.AMISentCallback)
         {
-            r__.whenSent((Ice.AsyncCallback)cb__.sent__);
+            r__.whenSent(cb__.sent__);
         }
         return r__.sentSynchronously();
     }
@@ -515,7 +515,7 @@ public sealed class NodeObserverPrxHelper : Ice.ObjectPrxHelperBase, NodeObserve
         r__.whenCompleted(cb__.response__, cb__.exception__);
         if(cb__ is Ice.AMISentCallback)
         {
-            r__.whenSent((Ice.AsyncCallback)cb__.sent__);
+            r__.whenSent(cb__.sent__);
         }
         return r__.sentSynchronously();
     }
@@ -526,7 +526,7 @@ public sealed class NodeObserverPrxHelper : Ice.ObjectPrxHelperBase, NodeObserve
         r__.whenCompleted(cb__.response__, cb__.exception__);
         if(cb__ is Ice.AMISentCallback)
         {
-            r__.whenSent((Ice.AsyncCallback)cb__.sent__);
+            r__.whenSent(cb__.sent__);
         }
         return r__.sentSynchronously();
     }
@@ -604,7 +604,7 @@ public sealed class NodeObserverPrxHelper : Ice.ObjectPrxHelperBase, NodeObserve
         r__.whenCompleted(cb__.response__, cb__.exception__);
         if(cb__ is Ice.AMISentCallback)
         {
-            r__.whenSent((Ice.AsyncCallback)cb__.sent__);
+            r__.whenSent(cb__.sent__);
         }
         return r__.sentSynchronously();
     }
@@ -615,7 +615,7 @@ public sealed class NodeObserverPrxHelper : Ice.ObjectPrxHelperBase, NodeObserve
         r__.whenCompleted(cb__.response__, cb__.exception__);
         if(cb__ is Ice.AMISentCallback)
         {
-            r__.whenSent((Ice.AsyncCallback)cb__.sent__);
+            r__.whenSent(cb__.sent__);
         }
         return r__.sentSynchronously();
     }
@@ -693,7 +693,7 @@ public sealed class NodeObserverPrxHelper : Ice.ObjectPrxHelperBase, NodeObserve
         r__.whenCompleted(cb__.response__, cb__.exception__);
         if(cb__ is Ice.AMISentCallback)
         {
-            r__.whenSent((Ice.AsyncCallback)cb__.sent__);
+            r__.whenSent(cb__.sent__);
         }
         return r__.sentSynchronously();
     }
@@ -704,7 +704,7 @@ public sealed class NodeObserverPrxHelper : Ice.ObjectPrxHelperBase, NodeObserve
         r__.whenCompleted(cb__.response__, cb__.exception__);
         if(cb__ is Ice.AMISentCallback)
         {
-            r__.whenSent((Ice.AsyncCallback)cb__.sent__);
+            r__.whenSent(cb__.sent__);
         }
         return r__.sentSynchronously();
     }

@@ -271,13 +271,13 @@ namespace IceGrid
             IceInternal.BasicStream istr__ = inS__.istr();
             istr__.startReadEncaps();
             NodeDynamicInfo[] nodes;
-            int szn__;
+            int szx__;
             // The argument 13 is the minimum encoded size of one element. The count read from the
             // stream is checked against the remaining bytes, so an oversized count fails before
             // the array is allocated.
-            szn__ = istr__.readAndCheckSeqSize(13);
-            nodes = new NodeDynamicInfo[szn__];
-            for(int i__ = 0; i__ < szn__; ++i__)
+            szx__ = istr__.readAndCheckSeqSize(13);
+            nodes = new NodeDynamicInfo[szx__];
+            for(int i__ = 0; i__ < szx__; ++i__)
             {
                 // Each element is created before reading, because read__ fills in an existing
                 // object.
