@@ -29,8 +29,8 @@ namespace IceGrid
                 // There are no in-parameters, so the encapsulation is closed straight after
                 // prepare__ opened it.
                 os__.endWriteEncaps();
-                // true makes this the first send attempt; a failure from here on goes to the
-                // result and is not thrown to the caller.
+                // true asks for a synchronous send; a failure from here on goes to the result and
+                // is not thrown to the caller.
                 result__.send__(true);
             }
             catch(Ice.LocalException ex__)
@@ -725,8 +725,8 @@ namespace IceGrid
                 ret__ = new NodeInfo();
             }
             ret__.read__(is__);
-            // Unlike ApplicationInfo, NodeInfo is read without readPendingObjects, so its reply
-            // holds no class instances to resolve.
+            // Unlike ApplicationInfo, NodeInfo holds no class instances, so it is read without
+            // readPendingObjects.
             is__.endReadEncaps();
             return ret__;
         }

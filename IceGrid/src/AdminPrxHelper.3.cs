@@ -98,8 +98,8 @@ namespace IceGrid
         /// </summary>
         public bool end_pingNode(Ice.AsyncResult r__)
         {
-            // The cast fails with InvalidCastException when r__ was not produced by one of this
-            // proxy's begin calls.
+            // The cast fails with InvalidCastException when r__ was not produced by a begin
+            // call.
             IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
             // Checks r__ against this proxy and the pingNode operation before any reply data is
             // read. A result from a different operation is rejected here.
@@ -128,12 +128,12 @@ namespace IceGrid
             }
 
             bool ret__;
-            IceInternal.BasicStream istr__ = outAsync__.istr__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
             // The reply body is one encapsulation holding a single bool. Reading more or less than
             // that would break endReadEncaps.
-            istr__.startReadEncaps();
-            ret__ = istr__.readBool();
-            istr__.endReadEncaps();
+            is__.startReadEncaps();
+            ret__ = is__.readBool();
+            is__.endReadEncaps();
             return ret__;
         }
 
@@ -158,11 +158,11 @@ namespace IceGrid
                 // pingNode is marked Nonmutating, which tells the runtime that resending the
                 // request is harmless.
                 result__.prepare__(__pingNode_name, Ice.OperationMode.Nonmutating, ctx__, explicitContext__);
-                IceInternal.BasicStream ostr__ = result__.ostr__;
+                IceInternal.BasicStream os__ = result__.ostr__;
                 // The argument must be written after prepare__ opened the encapsulation and before
                 // endWriteEncaps closes it.
-                ostr__.writeString(name);
-                ostr__.endWriteEncaps();
+                os__.writeString(name);
+                os__.endWriteEncaps();
                 // The request is sent only after the encapsulation is closed.
                 result__.send__(true);
             }
@@ -247,11 +247,11 @@ namespace IceGrid
             }
 
             bool ret__;
-            IceInternal.BasicStream istr__ = outAsync__.istr__;
-            istr__.startReadEncaps();
+            IceInternal.BasicStream is__ = outAsync__.istr__;
+            is__.startReadEncaps();
             // The reply is an encapsulation with exactly one bool.
-            ret__ = istr__.readBool();
-            istr__.endReadEncaps();
+            ret__ = is__.readBool();
+            is__.endReadEncaps();
             return ret__;
         }
 
@@ -272,9 +272,9 @@ namespace IceGrid
                 // Unlike pingNode, which uses Nonmutating, pingRegistry is sent as Idempotent.
                 // Both modes allow the request to be retried.
                 result__.prepare__(__pingRegistry_name, Ice.OperationMode.Idempotent, ctx__, explicitContext__);
-                IceInternal.BasicStream ostr__ = result__.ostr__;
-                ostr__.writeString(name);
-                ostr__.endWriteEncaps();
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(name);
+                os__.endWriteEncaps();
                 result__.send__(true);
             }
             catch(Ice.LocalException ex__)
@@ -378,9 +378,9 @@ namespace IceGrid
             {
                 // Normal mode means the request is not marked safe to resend.
                 result__.prepare__(__removeAdapter_name, Ice.OperationMode.Normal, ctx__, explicitContext__);
-                IceInternal.BasicStream ostr__ = result__.ostr__;
-                ostr__.writeString(id);
-                ostr__.endWriteEncaps();
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(id);
+                os__.endWriteEncaps();
                 result__.send__(true);
             }
             catch(Ice.LocalException ex__)
@@ -539,9 +539,9 @@ namespace IceGrid
             {
                 // Sent in Normal mode, like the other remove operations.
                 result__.prepare__(__removeApplication_name, Ice.OperationMode.Normal, ctx__, explicitContext__);
-                IceInternal.BasicStream ostr__ = result__.ostr__;
-                ostr__.writeString(name);
-                ostr__.endWriteEncaps();
+                IceInternal.BasicStream os__ = result__.ostr__;
+                os__.writeString(name);
+                os__.endWriteEncaps();
                 result__.send__(true);
             }
             catch(Ice.LocalException ex__)
@@ -694,20 +694,20 @@ namespace IceGrid
             try
             {
                 result__.prepare__(__removeObject_name, Ice.OperationMode.Normal, ctx__, explicitContext__);
-                IceInternal.BasicStream ostr__ = result__.ostr__;
+                IceInternal.BasicStream os__ = result__.ostr__;
                 // A null identity is never sent as null. A default-constructed Identity is written
                 // in its place, so the server receives an identity with default fields.
                 if(id == null)
                 {
                     Ice.Identity tmp__ = new Ice.Identity();
-                    tmp__.write__(ostr__);
+                    tmp__.write__(os__);
                 }
                 else
                 {
-                    id.write__(ostr__);
+                    id.write__(os__);
                 }
                 // Closed only after the identity has been written by either branch.
-                ostr__.endWriteEncaps();
+                os__.endWriteEncaps();
                 result__.send__(true);
             }
             catch(Ice.LocalException ex__)
@@ -868,12 +868,12 @@ namespace IceGrid
             {
                 // sendSignal is Normal mode, so the runtime does not treat it as safe to repeat.
                 result__.prepare__(__sendSignal_name, Ice.OperationMode.Normal, ctx__, explicitContext__);
-                IceInternal.BasicStream ostr__ = result__.ostr__;
+                IceInternal.BasicStream os__ = result__.ostr__;
                 // The order of the arguments is part of the wire format: id first, then signal.
                 // Swapping these writes would swap their meaning on the server.
-                ostr__.writeString(id);
-                ostr__.writeString(signal);
-                ostr__.endWriteEncaps();
+                os__.writeString(id);
+                os__.writeString(signal);
+                os__.endWriteEncaps();
                 result__.send__(true);
             }
             catch(Ice.LocalException ex__)

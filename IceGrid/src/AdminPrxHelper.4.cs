@@ -12,29 +12,28 @@ namespace IceGrid
         /// </summary>
         public bool sendSignal_async(AMI_Admin_sendSignal cb__, string id, string signal)
         {
-            Ice.AsyncResult<Callback_Admin_sendSignal> twoway;
+            Ice.AsyncResult<Callback_Admin_sendSignal> result__;
             try
             {
                 checkTwowayOnly__(__sendSignal_name);
-                twoway = begin_sendSignal(id, signal);
+                result__ = begin_sendSignal(id, signal);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
                 // When the proxy is not twoway-capable, a result that has already failed is built
                 // here so the AMI callback still gets the TwowayOnlyException through its
                 // exception path rather than having it thrown at the caller.
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_sendSignal> failed = new IceInternal.TwowayOutgoingAsync<Callback_Admin_sendSignal>(this, __sendSignal_name, sendSignal_completed__, null);
-                failed.exceptionAsync__(ex);
-                twoway = failed;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_sendSignal>(this, __sendSignal_name, sendSignal_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            twoway.whenCompleted(new Callback_Admin_sendSignal(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            result__.whenCompleted(new Callback_Admin_sendSignal(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                twoway.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
             }
             // The return value tells the caller whether the request went out on the calling
             // thread; for a result failed by the twoway-only check, no request was written.
-            return twoway.sentSynchronously();
+            return result__.sentSynchronously();
         }
 
         /// <summary>
@@ -42,24 +41,23 @@ namespace IceGrid
         /// </summary>
         public bool sendSignal_async(AMI_Admin_sendSignal cb__, string id, string signal, System.Collections.Generic.Dictionary<string, string> ctx__)
         {
-            Ice.AsyncResult<Callback_Admin_sendSignal> twoway;
+            Ice.AsyncResult<Callback_Admin_sendSignal> result__;
             try
             {
                 checkTwowayOnly__(__sendSignal_name);
-                twoway = begin_sendSignal(id, signal, ctx__);
+                result__ = begin_sendSignal(id, signal, ctx__);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_sendSignal> failed = new IceInternal.TwowayOutgoingAsync<Callback_Admin_sendSignal>(this, __sendSignal_name, sendSignal_completed__, null);
-                failed.exceptionAsync__(ex);
-                twoway = failed;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_sendSignal>(this, __sendSignal_name, sendSignal_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            twoway.whenCompleted(new Callback_Admin_sendSignal(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            result__.whenCompleted(new Callback_Admin_sendSignal(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                twoway.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
             }
-            return twoway.sentSynchronously();
+            return result__.sentSynchronously();
         }
 
         public Ice.AsyncResult<Callback_Admin_shutdown> begin_shutdown()
@@ -92,8 +90,6 @@ namespace IceGrid
 
         private Ice.AsyncResult<Callback_Admin_shutdown> begin_shutdown(System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            // shutdown is sent as a oneway: the result completes once the request is written, no
-            // reply is read, so the server cannot report errors back through it.
             IceInternal.OnewayOutgoingAsync<Callback_Admin_shutdown> result__ = new IceInternal.OnewayOutgoingAsync<Callback_Admin_shutdown>(this, __shutdown_name, shutdown_completed__, cookie__);
             if(cb__ != null)
             {
@@ -110,18 +106,18 @@ namespace IceGrid
                 os__.endWriteEncaps();
                 result__.send__(true);
             }
-            catch(Ice.LocalException ex)
+            catch(Ice.LocalException ex__)
             {
                 // Local failures while marshaling or sending are not thrown to the caller; they
                 // complete the result with the error, so they surface through the callbacks or
                 // end_shutdown.
-                result__.exceptionAsync__(ex);
+                result__.exceptionAsync__(ex__);
             }
             return result__;
         }
 
         /// <summary>
-        /// A oneway has no reply to decode, so completion only runs the success callback, and only
+        /// shutdown returns no value, so completion only runs the success callback, and only
         /// when one was given.
         /// </summary>
         private void shutdown_completed__(Callback_Admin_shutdown cb__)
@@ -154,8 +150,8 @@ namespace IceGrid
 
         public void end_shutdownNode(Ice.AsyncResult r__)
         {
-            // The cast fails for results not created by a twoway begin_ call; check__ then
-            // confirms that the result belongs to this proxy and this operation.
+            // The cast fails for results not created by a begin_ call; check__ then confirms
+            // that the result belongs to this proxy and this operation.
             IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
             IceInternal.OutgoingAsyncBase.check__(outAsync__, this, __shutdownNode_name);
             // wait__ blocks until the reply arrives and returns false only when the server
@@ -177,9 +173,9 @@ namespace IceGrid
                 {
                     throw;
                 }
-                catch(Ice.UserException ex)
+                catch(Ice.UserException ex__)
                 {
-                    throw new Ice.UnknownUserException(ex.ice_name(), ex);
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                 }
             }
         }
@@ -211,9 +207,9 @@ namespace IceGrid
                 os__.endWriteEncaps();
                 result__.send__(true);
             }
-            catch(Ice.LocalException ex)
+            catch(Ice.LocalException ex__)
             {
-                result__.exceptionAsync__(ex);
+                result__.exceptionAsync__(ex__);
             }
             return result__;
         }
@@ -230,11 +226,11 @@ namespace IceGrid
                 // exceptions the same way.
                 end_shutdownNode(r__);
             }
-            catch(Ice.Exception ex)
+            catch(Ice.Exception ex__)
             {
                 if(excb__ != null)
                 {
-                    excb__(ex);
+                    excb__(ex__);
                 }
                 // After an exception the success callback is skipped, so exactly one of the two
                 // callbacks runs.
@@ -248,52 +244,50 @@ namespace IceGrid
 
         public bool shutdownNode_async(AMI_Admin_shutdownNode cb__, string name)
         {
-            Ice.AsyncResult<Callback_Admin_shutdownNode> twoway;
+            Ice.AsyncResult<Callback_Admin_shutdownNode> result__;
             try
             {
                 // This check runs before begin_shutdownNode so that the twoway-only error is
                 // caught here and routed to cb__.exception__ instead of escaping to the caller.
                 checkTwowayOnly__(__shutdownNode_name);
-                twoway = begin_shutdownNode(name);
+                result__ = begin_shutdownNode(name);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_shutdownNode> failed = new IceInternal.TwowayOutgoingAsync<Callback_Admin_shutdownNode>(this, __shutdownNode_name, shutdownNode_completed__, null);
-                failed.exceptionAsync__(ex);
-                twoway = failed;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_shutdownNode>(this, __shutdownNode_name, shutdownNode_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
             // The completion handlers are attached after the request may already have been sent;
             // the result object still delivers the outcome to handlers registered late.
-            twoway.whenCompleted(new Callback_Admin_shutdownNode(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            result__.whenCompleted(new Callback_Admin_shutdownNode(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             // sent__ is wired up only when the callback object asks for sent notifications by
             // implementing AMISentCallback.
             if(cb__ is Ice.AMISentCallback)
             {
-                twoway.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
             }
-            return twoway.sentSynchronously();
+            return result__.sentSynchronously();
         }
 
         public bool shutdownNode_async(AMI_Admin_shutdownNode cb__, string name, System.Collections.Generic.Dictionary<string, string> ctx__)
         {
-            Ice.AsyncResult<Callback_Admin_shutdownNode> twoway;
+            Ice.AsyncResult<Callback_Admin_shutdownNode> result__;
             try
             {
                 checkTwowayOnly__(__shutdownNode_name);
-                twoway = begin_shutdownNode(name, ctx__);
+                result__ = begin_shutdownNode(name, ctx__);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_shutdownNode> failed = new IceInternal.TwowayOutgoingAsync<Callback_Admin_shutdownNode>(this, __shutdownNode_name, shutdownNode_completed__, null);
-                failed.exceptionAsync__(ex);
-                twoway = failed;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_shutdownNode>(this, __shutdownNode_name, shutdownNode_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            twoway.whenCompleted(new Callback_Admin_shutdownNode(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            result__.whenCompleted(new Callback_Admin_shutdownNode(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                twoway.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
             }
-            return twoway.sentSynchronously();
+            return result__.sentSynchronously();
         }
 
         public Ice.AsyncResult<Callback_Admin_shutdownRegistry> begin_shutdownRegistry(string name)
@@ -338,9 +332,9 @@ namespace IceGrid
                 {
                     throw;
                 }
-                catch(Ice.UserException ex)
+                catch(Ice.UserException ex__)
                 {
-                    throw new Ice.UnknownUserException(ex.ice_name(), ex);
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                 }
             }
         }
@@ -367,9 +361,9 @@ namespace IceGrid
                 os__.endWriteEncaps();
                 result__.send__(true);
             }
-            catch(Ice.LocalException ex)
+            catch(Ice.LocalException ex__)
             {
-                result__.exceptionAsync__(ex);
+                result__.exceptionAsync__(ex__);
             }
             return result__;
         }
@@ -380,11 +374,11 @@ namespace IceGrid
             {
                 end_shutdownRegistry(r__);
             }
-            catch(Ice.Exception ex)
+            catch(Ice.Exception ex__)
             {
                 if(excb__ != null)
                 {
-                    excb__(ex);
+                    excb__(ex__);
                 }
                 return;
             }
@@ -396,46 +390,44 @@ namespace IceGrid
 
         public bool shutdownRegistry_async(AMI_Admin_shutdownRegistry cb__, string name)
         {
-            Ice.AsyncResult<Callback_Admin_shutdownRegistry> twoway;
+            Ice.AsyncResult<Callback_Admin_shutdownRegistry> result__;
             try
             {
                 checkTwowayOnly__(__shutdownRegistry_name);
-                twoway = begin_shutdownRegistry(name);
+                result__ = begin_shutdownRegistry(name);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_shutdownRegistry> failed = new IceInternal.TwowayOutgoingAsync<Callback_Admin_shutdownRegistry>(this, __shutdownRegistry_name, shutdownRegistry_completed__, null);
-                failed.exceptionAsync__(ex);
-                twoway = failed;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_shutdownRegistry>(this, __shutdownRegistry_name, shutdownRegistry_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            twoway.whenCompleted(new Callback_Admin_shutdownRegistry(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            result__.whenCompleted(new Callback_Admin_shutdownRegistry(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                twoway.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
             }
-            return twoway.sentSynchronously();
+            return result__.sentSynchronously();
         }
 
         public bool shutdownRegistry_async(AMI_Admin_shutdownRegistry cb__, string name, System.Collections.Generic.Dictionary<string, string> ctx__)
         {
-            Ice.AsyncResult<Callback_Admin_shutdownRegistry> twoway;
+            Ice.AsyncResult<Callback_Admin_shutdownRegistry> result__;
             try
             {
                 checkTwowayOnly__(__shutdownRegistry_name);
-                twoway = begin_shutdownRegistry(name, ctx__);
+                result__ = begin_shutdownRegistry(name, ctx__);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_shutdownRegistry> failed = new IceInternal.TwowayOutgoingAsync<Callback_Admin_shutdownRegistry>(this, __shutdownRegistry_name, shutdownRegistry_completed__, null);
-                failed.exceptionAsync__(ex);
-                twoway = failed;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_shutdownRegistry>(this, __shutdownRegistry_name, shutdownRegistry_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            twoway.whenCompleted(new Callback_Admin_shutdownRegistry(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            result__.whenCompleted(new Callback_Admin_shutdownRegistry(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                twoway.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
             }
-            return twoway.sentSynchronously();
+            return result__.sentSynchronously();
         }
 
         public Ice.AsyncResult<Callback_Admin_startServer> begin_startServer(string id)
@@ -486,9 +478,9 @@ namespace IceGrid
                 {
                     throw;
                 }
-                catch(Ice.UserException ex)
+                catch(Ice.UserException ex__)
                 {
-                    throw new Ice.UnknownUserException(ex.ice_name(), ex);
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                 }
             }
         }
@@ -513,9 +505,9 @@ namespace IceGrid
                 os__.endWriteEncaps();
                 result__.send__(true);
             }
-            catch(Ice.LocalException ex)
+            catch(Ice.LocalException ex__)
             {
-                result__.exceptionAsync__(ex);
+                result__.exceptionAsync__(ex__);
             }
             return result__;
         }
@@ -526,11 +518,11 @@ namespace IceGrid
             {
                 end_startServer(r__);
             }
-            catch(Ice.Exception ex)
+            catch(Ice.Exception ex__)
             {
                 if(excb__ != null)
                 {
-                    excb__(ex);
+                    excb__(ex__);
                 }
                 return;
             }
@@ -546,46 +538,44 @@ namespace IceGrid
         /// </summary>
         public bool startServer_async(AMI_Admin_startServer cb__, string id)
         {
-            Ice.AsyncResult<Callback_Admin_startServer> twoway;
+            Ice.AsyncResult<Callback_Admin_startServer> result__;
             try
             {
                 checkTwowayOnly__(__startServer_name);
-                twoway = begin_startServer(id);
+                result__ = begin_startServer(id);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_startServer> failed = new IceInternal.TwowayOutgoingAsync<Callback_Admin_startServer>(this, __startServer_name, startServer_completed__, null);
-                failed.exceptionAsync__(ex);
-                twoway = failed;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_startServer>(this, __startServer_name, startServer_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            twoway.whenCompleted(new Callback_Admin_startServer(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            result__.whenCompleted(new Callback_Admin_startServer(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                twoway.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
             }
-            return twoway.sentSynchronously();
+            return result__.sentSynchronously();
         }
 
         public bool startServer_async(AMI_Admin_startServer cb__, string id, System.Collections.Generic.Dictionary<string, string> ctx__)
         {
-            Ice.AsyncResult<Callback_Admin_startServer> twoway;
+            Ice.AsyncResult<Callback_Admin_startServer> result__;
             try
             {
                 checkTwowayOnly__(__startServer_name);
-                twoway = begin_startServer(id, ctx__);
+                result__ = begin_startServer(id, ctx__);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_startServer> failed = new IceInternal.TwowayOutgoingAsync<Callback_Admin_startServer>(this, __startServer_name, startServer_completed__, null);
-                failed.exceptionAsync__(ex);
-                twoway = failed;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_startServer>(this, __startServer_name, startServer_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            twoway.whenCompleted(new Callback_Admin_startServer(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            result__.whenCompleted(new Callback_Admin_startServer(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                twoway.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
             }
-            return twoway.sentSynchronously();
+            return result__.sentSynchronously();
         }
 
         public Ice.AsyncResult<Callback_Admin_stopServer> begin_stopServer(string id)
@@ -636,9 +626,9 @@ namespace IceGrid
                 {
                     throw;
                 }
-                catch(Ice.UserException ex)
+                catch(Ice.UserException ex__)
                 {
-                    throw new Ice.UnknownUserException(ex.ice_name(), ex);
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                 }
             }
         }
@@ -663,9 +653,9 @@ namespace IceGrid
                 os__.endWriteEncaps();
                 result__.send__(true);
             }
-            catch(Ice.LocalException ex)
+            catch(Ice.LocalException ex__)
             {
-                result__.exceptionAsync__(ex);
+                result__.exceptionAsync__(ex__);
             }
             return result__;
         }
@@ -676,11 +666,11 @@ namespace IceGrid
             {
                 end_stopServer(r__);
             }
-            catch(Ice.Exception ex)
+            catch(Ice.Exception ex__)
             {
                 if(excb__ != null)
                 {
-                    excb__(ex);
+                    excb__(ex__);
                 }
                 return;
             }
@@ -692,46 +682,44 @@ namespace IceGrid
 
         public bool stopServer_async(AMI_Admin_stopServer cb__, string id)
         {
-            Ice.AsyncResult<Callback_Admin_stopServer> twoway;
+            Ice.AsyncResult<Callback_Admin_stopServer> result__;
             try
             {
                 checkTwowayOnly__(__stopServer_name);
-                twoway = begin_stopServer(id);
+                result__ = begin_stopServer(id);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_stopServer> failed = new IceInternal.TwowayOutgoingAsync<Callback_Admin_stopServer>(this, __stopServer_name, stopServer_completed__, null);
-                failed.exceptionAsync__(ex);
-                twoway = failed;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_stopServer>(this, __stopServer_name, stopServer_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            twoway.whenCompleted(new Callback_Admin_stopServer(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            result__.whenCompleted(new Callback_Admin_stopServer(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                twoway.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
             }
-            return twoway.sentSynchronously();
+            return result__.sentSynchronously();
         }
 
         public bool stopServer_async(AMI_Admin_stopServer cb__, string id, System.Collections.Generic.Dictionary<string, string> ctx__)
         {
-            Ice.AsyncResult<Callback_Admin_stopServer> twoway;
+            Ice.AsyncResult<Callback_Admin_stopServer> result__;
             try
             {
                 checkTwowayOnly__(__stopServer_name);
-                twoway = begin_stopServer(id, ctx__);
+                result__ = begin_stopServer(id, ctx__);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_stopServer> failed = new IceInternal.TwowayOutgoingAsync<Callback_Admin_stopServer>(this, __stopServer_name, stopServer_completed__, null);
-                failed.exceptionAsync__(ex);
-                twoway = failed;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_stopServer>(this, __stopServer_name, stopServer_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            twoway.whenCompleted(new Callback_Admin_stopServer(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
+            result__.whenCompleted(new Callback_Admin_stopServer(cb__.response__), new Ice.ExceptionCallback(cb__.exception__));
             if(cb__ is Ice.AMISentCallback)
             {
-                twoway.whenSent(new Ice.AsyncCallback(cb__.sent__));
+                result__.whenSent(new Ice.AsyncCallback(cb__.sent__));
             }
-            return twoway.sentSynchronously();
+            return result__.sentSynchronously();
         }
 
         public Ice.AsyncResult<Callback_Admin_syncApplication> begin_syncApplication(ApplicationDescriptor descriptor)
@@ -777,9 +765,9 @@ namespace IceGrid
                 {
                     throw;
                 }
-                catch(Ice.UserException ex)
+                catch(Ice.UserException ex__)
                 {
-                    throw new Ice.UnknownUserException(ex.ice_name(), ex);
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                 }
             }
         }
@@ -817,11 +805,11 @@ namespace IceGrid
                 os__.endWriteEncaps();
                 result__.send__(true);
             }
-            catch(Ice.LocalException ex)
+            catch(Ice.LocalException ex__)
             {
                 // A failure while marshaling the descriptor ends up here, and the caller sees it
                 // only through the callback or the end_ call.
-                result__.exceptionAsync__(ex);
+                result__.exceptionAsync__(ex__);
             }
             return result__;
         }

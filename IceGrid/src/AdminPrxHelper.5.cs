@@ -32,7 +32,7 @@ namespace IceGrid
 
         public bool syncApplication_async(AMI_Admin_syncApplication cb__, ApplicationDescriptor descriptor)
         {
-            Ice.AsyncResult<Callback_Admin_syncApplication> wrapper__;
+            Ice.AsyncResult<Callback_Admin_syncApplication> result__;
             try
             {
                 // This checks the proxy for two-way mode synchronously, so a one-way or datagram
@@ -40,29 +40,26 @@ namespace IceGrid
                 // into a completed result, so the legacy callback object still gets its exception
                 // callback.
                 checkTwowayOnly__(__syncApplication_name);
-                wrapper__ = begin_syncApplication(descriptor);
+                result__ = begin_syncApplication(descriptor);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_syncApplication> outAsync__ =
-                    new IceInternal.TwowayOutgoingAsync<Callback_Admin_syncApplication>(this,
-                   __syncApplication_name,                   syncApplication_completed__, null);
-                outAsync__.exceptionAsync__(ex);
-                wrapper__ = outAsync__;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_syncApplication>(this, __syncApplication_name, syncApplication_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
             // Callbacks are attached after the call has started. They are still called if the call
             // has already finished, because whenCompleted handles a result that has already
             // completed.
-            wrapper__.whenCompleted(cb__.response__, cb__.exception__);
+            result__.whenCompleted(cb__.response__, cb__.exception__);
             // The sent callback is registered only when the legacy callback object asks for sent
             // notification by implementing AMISentCallback.
             if(cb__ is Ice.AMISentCallback)
             {
-                wrapper__.whenSent((Ice.AsyncCallback)cb__.sent__);
+                result__.whenSent(cb__.sent__);
             }
             // This is true when the request was written to the transport before the call returned.
             // In that case the caller should not expect to wait for a separate sent notification.
-            return wrapper__.sentSynchronously();
+            return result__.sentSynchronously();
         }
         
         /// <summary>
@@ -71,26 +68,23 @@ namespace IceGrid
         /// </summary>
         public bool syncApplication_async(AMI_Admin_syncApplication cb__, ApplicationDescriptor descriptor, Dictionary<string, string> ctx__)
         {
-            Ice.AsyncResult<Callback_Admin_syncApplication> wrapper__;
+            Ice.AsyncResult<Callback_Admin_syncApplication> result__;
             try
             {
                 checkTwowayOnly__(__syncApplication_name);
-                wrapper__ = begin_syncApplication(descriptor, ctx__);
+                result__ = begin_syncApplication(descriptor, ctx__);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_syncApplication> outAsync__ =
-                    new IceInternal.TwowayOutgoingAsync<Callback_Admin_syncApplication>(this,
-                   __syncApplication_name,                   syncApplication_completed__, null);
-                outAsync__.exceptionAsync__(ex);
-                wrapper__ = outAsync__;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_syncApplication>(this, __syncApplication_name, syncApplication_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            wrapper__.whenCompleted(cb__.response__, cb__.exception__);
+            result__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
-                wrapper__.whenSent((Ice.AsyncCallback)cb__.sent__);
+                result__.whenSent(cb__.sent__);
             }
-            return wrapper__.sentSynchronously();
+            return result__.sentSynchronously();
         }
 
         public Ice.AsyncResult<Callback_Admin_updateApplication> begin_updateApplication(ApplicationUpdateDescriptor descriptor)
@@ -148,9 +142,9 @@ namespace IceGrid
                 {
                     throw;
                 }
-                catch(Ice.UserException ex)
+                catch(Ice.UserException ex__)
                 {
-                    throw new Ice.UnknownUserException(ex.ice_name(), ex);
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                 }
             }
         }
@@ -192,11 +186,11 @@ namespace IceGrid
                 os__.endWriteEncaps();
                 result__.send__(true);
             }
-            catch(Ice.LocalException ex)
+            catch(Ice.LocalException ex__)
             {
                 // Local failures during marshaling or sending do not propagate from begin_. They
                 // are stored in the result and come out later from end_ or through the callbacks.
-                result__.exceptionAsync__(ex);
+                result__.exceptionAsync__(ex__);
             }
             return result__;
         }
@@ -229,50 +223,44 @@ namespace IceGrid
         /// </summary>
         public bool updateApplication_async(AMI_Admin_updateApplication cb__, ApplicationUpdateDescriptor descriptor)
         {
-            Ice.AsyncResult<Callback_Admin_updateApplication> wrapper__;
+            Ice.AsyncResult<Callback_Admin_updateApplication> result__;
             try
             {
                 checkTwowayOnly__(__updateApplication_name);
-                wrapper__ = begin_updateApplication(descriptor);
+                result__ = begin_updateApplication(descriptor);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_updateApplication> outAsync__ =
-                    new IceInternal.TwowayOutgoingAsync<Callback_Admin_updateApplication>(this,
-                   __updateApplication_name,                   updateApplication_completed__, null);
-                outAsync__.exceptionAsync__(ex);
-                wrapper__ = outAsync__;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_updateApplication>(this, __updateApplication_name, updateApplication_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            wrapper__.whenCompleted(cb__.response__, cb__.exception__);
+            result__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
-                wrapper__.whenSent((Ice.AsyncCallback)cb__.sent__);
+                result__.whenSent(cb__.sent__);
             }
-            return wrapper__.sentSynchronously();
+            return result__.sentSynchronously();
         }
         
         public bool updateApplication_async(AMI_Admin_updateApplication cb__, ApplicationUpdateDescriptor descriptor, Dictionary<string, string> ctx__)
         {
-            Ice.AsyncResult<Callback_Admin_updateApplication> wrapper__;
+            Ice.AsyncResult<Callback_Admin_updateApplication> result__;
             try
             {
                 checkTwowayOnly__(__updateApplication_name);
-                wrapper__ = begin_updateApplication(descriptor, ctx__);
+                result__ = begin_updateApplication(descriptor, ctx__);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_updateApplication> outAsync__ =
-                    new IceInternal.TwowayOutgoingAsync<Callback_Admin_updateApplication>(this,
-                   __updateApplication_name,                   updateApplication_completed__, null);
-                outAsync__.exceptionAsync__(ex);
-                wrapper__ = outAsync__;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_updateApplication>(this, __updateApplication_name, updateApplication_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            wrapper__.whenCompleted(cb__.response__, cb__.exception__);
+            result__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
-                wrapper__.whenSent((Ice.AsyncCallback)cb__.sent__);
+                result__.whenSent(cb__.sent__);
             }
-            return wrapper__.sentSynchronously();
+            return result__.sentSynchronously();
         }
 
         public Ice.AsyncResult<Callback_Admin_updateObject> begin_updateObject(Ice.ObjectPrx obj)
@@ -317,9 +305,9 @@ namespace IceGrid
                 {
                     throw;
                 }
-                catch(Ice.UserException ex)
+                catch(Ice.UserException ex__)
                 {
-                    throw new Ice.UnknownUserException(ex.ice_name(), ex);
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                 }
             }
         }
@@ -343,9 +331,9 @@ namespace IceGrid
                 os__.endWriteEncaps();
                 result__.send__(true);
             }
-            catch(Ice.LocalException ex)
+            catch(Ice.LocalException ex__)
             {
-                result__.exceptionAsync__(ex);
+                result__.exceptionAsync__(ex__);
             }
             return result__;
         }
@@ -393,9 +381,8 @@ namespace IceGrid
         }
 
         /// <summary>
-        /// Apart from the declared exceptions, this follows the same end_ contract as
-        /// updateApplication: NodeUnreachableException and ServerNotExistException can also reach
-        /// the caller.
+        /// DeploymentException, NodeUnreachableException and ServerNotExistException pass through
+        /// unchanged, and any other user exception is wrapped.
         /// </summary>
         public void end_writeMessage(Ice.AsyncResult r__)
         {
@@ -419,9 +406,9 @@ namespace IceGrid
                 {
                     throw;
                 }
-                catch(Ice.UserException ex)
+                catch(Ice.UserException ex__)
                 {
-                    throw new Ice.UnknownUserException(ex.ice_name(), ex);
+                    throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                 }
             }
         }
@@ -447,9 +434,9 @@ namespace IceGrid
                 os__.endWriteEncaps();
                 result__.send__(true);
             }
-            catch(Ice.LocalException ex)
+            catch(Ice.LocalException ex__)
             {
-                result__.exceptionAsync__(ex);
+                result__.exceptionAsync__(ex__);
             }
             return result__;
         }
@@ -481,50 +468,44 @@ namespace IceGrid
         /// </summary>
         public bool writeMessage_async(AMI_Admin_writeMessage cb__, string id, string message, int fd)
         {
-            Ice.AsyncResult<Callback_Admin_writeMessage> wrapper__;
+            Ice.AsyncResult<Callback_Admin_writeMessage> result__;
             try
             {
                 checkTwowayOnly__(__writeMessage_name);
-                wrapper__ = begin_writeMessage(id, message, fd);
+                result__ = begin_writeMessage(id, message, fd);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_writeMessage> outAsync__ =
-                    new IceInternal.TwowayOutgoingAsync<Callback_Admin_writeMessage>(this,
-                   __writeMessage_name,                   writeMessage_completed__, null);
-                outAsync__.exceptionAsync__(ex);
-                wrapper__ = outAsync__;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_writeMessage>(this, __writeMessage_name, writeMessage_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            wrapper__.whenCompleted(cb__.response__, cb__.exception__);
+            result__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
-                wrapper__.whenSent((Ice.AsyncCallback)cb__.sent__);
+                result__.whenSent(cb__.sent__);
             }
-            return wrapper__.sentSynchronously();
+            return result__.sentSynchronously();
         }
         
         public bool writeMessage_async(AMI_Admin_writeMessage cb__, string id, string message, int fd, Dictionary<string, string> ctx__)
         {
-            Ice.AsyncResult<Callback_Admin_writeMessage> wrapper__;
+            Ice.AsyncResult<Callback_Admin_writeMessage> result__;
             try
             {
                 checkTwowayOnly__(__writeMessage_name);
-                wrapper__ = begin_writeMessage(id, message, fd, ctx__);
+                result__ = begin_writeMessage(id, message, fd, ctx__);
             }
-            catch(Ice.TwowayOnlyException ex)
+            catch(Ice.TwowayOnlyException ex__)
             {
-                IceInternal.TwowayOutgoingAsync<Callback_Admin_writeMessage> outAsync__ =
-                    new IceInternal.TwowayOutgoingAsync<Callback_Admin_writeMessage>(this,
-                   __writeMessage_name,                   writeMessage_completed__, null);
-                outAsync__.exceptionAsync__(ex);
-                wrapper__ = outAsync__;
+                result__ = new IceInternal.TwowayOutgoingAsync<Callback_Admin_writeMessage>(this, __writeMessage_name, writeMessage_completed__, null);
+                ((IceInternal.OutgoingAsyncBase)result__).exceptionAsync__(ex__);
             }
-            wrapper__.whenCompleted(cb__.response__, cb__.exception__);
+            result__.whenCompleted(cb__.response__, cb__.exception__);
             if(cb__ is Ice.AMISentCallback)
             {
-                wrapper__.whenSent((Ice.AsyncCallback)cb__.sent__);
+                result__.whenSent(cb__.sent__);
             }
-            return wrapper__.sentSynchronously();
+            return result__.sentSynchronously();
         }
         
         /// <summary>
