@@ -537,18 +537,18 @@ namespace IceGrid {
 
         public bool destroy_async(Glacier2.AMI_Session_destroy cb__) {
             Ice.AsyncResult<Glacier2.Callback_Session_destroy> result__ = begin_destroy();
-            result__.whenCompleted(cb__.response__, (Ice.ExceptionCallback) cb__.exception__);
+            result__.whenCompleted(cb__.response__, cb__.exception__);
             if (cb__ is Ice.AMISentCallback) {
-                result__.whenSent((Ice.AsyncCallback) cb__.sent__);
+                result__.whenSent(cb__.sent__);
             }
             return result__.sentSynchronously();
         }
 
         public bool destroy_async(Glacier2.AMI_Session_destroy cb__, Dictionary<string, string> ctx__) {
             Ice.AsyncResult<Glacier2.Callback_Session_destroy> result__ = begin_destroy(ctx__);
-            result__.whenCompleted(cb__.response__, (Ice.ExceptionCallback) cb__.exception__);
+            result__.whenCompleted(cb__.response__, cb__.exception__);
             if (cb__ is Ice.AMISentCallback) {
-                result__.whenSent((Ice.AsyncCallback) cb__.sent__);
+                result__.whenSent(cb__.sent__);
             }
             return result__.sentSynchronously();
         }

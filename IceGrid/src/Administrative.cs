@@ -32,13 +32,13 @@ public sealed class FileIteratorDelM_ : Ice.ObjectDelM_, FileIteratorDel_
     {
         // The Outgoing taken here must always be given back. The finally block below does that on
         // every path, including throws.
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("destroy", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("destroy", Ice.OperationMode.Normal, context__);
         try
         {
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             // With an empty input stream there is nothing to check, so the user-exception and
             // encapsulation steps are skipped entirely.
-            if(!outS__.istr().isEmpty())
+            if(!og__.istr().isEmpty())
             {
                 try
                 {
@@ -46,7 +46,7 @@ public sealed class FileIteratorDelM_ : Ice.ObjectDelM_, FileIteratorDel_
                     {
                         try
                         {
-                            outS__.throwUserException();
+                            og__.throwUserException();
                         }
                         catch(Ice.UserException ex__)
                         {
@@ -55,7 +55,7 @@ public sealed class FileIteratorDelM_ : Ice.ObjectDelM_, FileIteratorDel_
                             throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                         }
                     }
-                    outS__.istr().skipEmptyEncaps();
+                    og__.istr().skipEmptyEncaps();
                 }
                 catch(Ice.LocalException ex__)
                 {
@@ -67,7 +67,7 @@ public sealed class FileIteratorDelM_ : Ice.ObjectDelM_, FileIteratorDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -77,10 +77,10 @@ public sealed class FileIteratorDelM_ : Ice.ObjectDelM_, FileIteratorDel_
     /// </summary>
     public bool read(int size, out string[] lines, System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("read", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("read", Ice.OperationMode.Normal, context__);
         try
         {
-            IceInternal.BasicStream os__ = outS__.ostr();
+            IceInternal.BasicStream os__ = og__.ostr();
             try
             {
                 // Arguments must be written before invoke(). A marshalling failure is handed to
@@ -89,9 +89,9 @@ public sealed class FileIteratorDelM_ : Ice.ObjectDelM_, FileIteratorDel_
             }
             catch(Ice.LocalException ex__)
             {
-                outS__.abort(ex__);
+                og__.abort(ex__);
             }
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
@@ -100,7 +100,7 @@ public sealed class FileIteratorDelM_ : Ice.ObjectDelM_, FileIteratorDel_
                     {
                         // throwUserException raises the server's user exception. Only the declared
                         // FileNotAvailableException reaches the caller unchanged.
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(FileNotAvailableException)
                     {
@@ -113,7 +113,7 @@ public sealed class FileIteratorDelM_ : Ice.ObjectDelM_, FileIteratorDel_
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream is__ = outS__.istr();
+                IceInternal.BasicStream is__ = og__.istr();
                 // The reply layout is fixed: the string sequence first, then the bool. Reading in
                 // another order would misread the stream.
                 is__.startReadEncaps();
@@ -129,7 +129,7 @@ public sealed class FileIteratorDelM_ : Ice.ObjectDelM_, FileIteratorDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 }
@@ -153,11 +153,11 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public void destroy(System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("destroy", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("destroy", Ice.OperationMode.Normal, context__);
         try
         {
-            bool ok__ = outS__.invoke();
-            if(!outS__.istr().isEmpty())
+            bool ok__ = og__.invoke();
+            if(!og__.istr().isEmpty())
             {
                 try
                 {
@@ -165,14 +165,14 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                     {
                         try
                         {
-                            outS__.throwUserException();
+                            og__.throwUserException();
                         }
                         catch(Ice.UserException ex__)
                         {
                             throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                         }
                     }
-                    outS__.istr().skipEmptyEncaps();
+                    og__.istr().skipEmptyEncaps();
                 }
                 catch(Ice.LocalException ex__)
                 {
@@ -182,7 +182,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -192,17 +192,17 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public void finishUpdate(System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("finishUpdate", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("finishUpdate", Ice.OperationMode.Normal, context__);
         try
         {
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(AccessDeniedException)
                     {
@@ -215,7 +215,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                 }
                 // No return value is expected, but the empty encapsulation must still be consumed
                 // to match the reply format.
-                outS__.istr().skipEmptyEncaps();
+                og__.istr().skipEmptyEncaps();
             }
             catch(Ice.LocalException ex__)
             {
@@ -224,7 +224,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -234,24 +234,24 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public AdminPrx getAdmin(System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("getAdmin", Ice.OperationMode.Nonmutating, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("getAdmin", Ice.OperationMode.Nonmutating, context__);
         try
         {
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(Ice.UserException ex__)
                     {
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream is__ = outS__.istr();
+                IceInternal.BasicStream is__ = og__.istr();
                 is__.startReadEncaps();
                 IceGrid.AdminPrx ret__;
                 ret__ = IceGrid.AdminPrxHelper.read__(is__);
@@ -265,7 +265,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -274,24 +274,24 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public Ice.ObjectPrx getAdminCallbackTemplate(System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("getAdminCallbackTemplate", Ice.OperationMode.Idempotent, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("getAdminCallbackTemplate", Ice.OperationMode.Idempotent, context__);
         try
         {
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(Ice.UserException ex__)
                     {
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream is__ = outS__.istr();
+                IceInternal.BasicStream is__ = og__.istr();
                 is__.startReadEncaps();
                 Ice.ObjectPrx ret__;
                 ret__ = is__.readProxy();
@@ -305,7 +305,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -314,24 +314,24 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public string getReplicaName(System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("getReplicaName", Ice.OperationMode.Idempotent, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("getReplicaName", Ice.OperationMode.Idempotent, context__);
         try
         {
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(Ice.UserException ex__)
                     {
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream is__ = outS__.istr();
+                IceInternal.BasicStream is__ = og__.istr();
                 is__.startReadEncaps();
                 string ret__;
                 ret__ = is__.readString();
@@ -345,7 +345,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -355,11 +355,11 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public void keepAlive(System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("keepAlive", Ice.OperationMode.Idempotent, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("keepAlive", Ice.OperationMode.Idempotent, context__);
         try
         {
-            bool ok__ = outS__.invoke();
-            if(!outS__.istr().isEmpty())
+            bool ok__ = og__.invoke();
+            if(!og__.istr().isEmpty())
             {
                 try
                 {
@@ -367,14 +367,14 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                     {
                         try
                         {
-                            outS__.throwUserException();
+                            og__.throwUserException();
                         }
                         catch(Ice.UserException ex__)
                         {
                             throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                         }
                     }
-                    outS__.istr().skipEmptyEncaps();
+                    og__.istr().skipEmptyEncaps();
                 }
                 catch(Ice.LocalException ex__)
                 {
@@ -384,7 +384,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -394,10 +394,10 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public IceGrid.FileIteratorPrx openNodeStdErr(string name, int count, System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("openNodeStdErr", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("openNodeStdErr", Ice.OperationMode.Normal, context__);
         try
         {
-            IceInternal.BasicStream os__ = outS__.ostr();
+            IceInternal.BasicStream os__ = og__.ostr();
             try
             {
                 os__.writeString(name);
@@ -405,9 +405,9 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
             }
             catch(Ice.LocalException ex__)
             {
-                outS__.abort(ex__);
+                og__.abort(ex__);
             }
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
@@ -416,7 +416,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                     {
                         // Three user exceptions are declared and passed through as they are. Any
                         // other user exception becomes UnknownUserException.
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(FileNotAvailableException)
                     {
@@ -435,7 +435,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream is__ = outS__.istr();
+                IceInternal.BasicStream is__ = og__.istr();
                 is__.startReadEncaps();
                 IceGrid.FileIteratorPrx ret__;
                 // The result is decoded as a FileIteratorPrx through its helper. The caller then
@@ -451,7 +451,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -461,10 +461,10 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public IceGrid.FileIteratorPrx openNodeStdOut(string name, int count, System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("openNodeStdOut", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("openNodeStdOut", Ice.OperationMode.Normal, context__);
         try
         {
-            IceInternal.BasicStream os__ = outS__.ostr();
+            IceInternal.BasicStream os__ = og__.ostr();
             try
             {
                 os__.writeString(name);
@@ -472,16 +472,16 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
             }
             catch(Ice.LocalException ex__)
             {
-                outS__.abort(ex__);
+                og__.abort(ex__);
             }
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(FileNotAvailableException)
                     {
@@ -500,7 +500,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream is__ = outS__.istr();
+                IceInternal.BasicStream is__ = og__.istr();
                 is__.startReadEncaps();
                 IceGrid.FileIteratorPrx ret__;
                 ret__ = IceGrid.FileIteratorPrxHelper.read__(is__);
@@ -514,7 +514,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -524,10 +524,10 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public IceGrid.FileIteratorPrx openRegistryStdErr(string name, int count, System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("openRegistryStdErr", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("openRegistryStdErr", Ice.OperationMode.Normal, context__);
         try
         {
-            IceInternal.BasicStream os__ = outS__.ostr();
+            IceInternal.BasicStream os__ = og__.ostr();
             try
             {
                 os__.writeString(name);
@@ -535,16 +535,16 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
             }
             catch(Ice.LocalException ex__)
             {
-                outS__.abort(ex__);
+                og__.abort(ex__);
             }
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(FileNotAvailableException)
                     {
@@ -563,7 +563,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream is__ = outS__.istr();
+                IceInternal.BasicStream is__ = og__.istr();
                 is__.startReadEncaps();
                 IceGrid.FileIteratorPrx ret__;
                 ret__ = IceGrid.FileIteratorPrxHelper.read__(is__);
@@ -577,7 +577,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -586,10 +586,10 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public IceGrid.FileIteratorPrx openRegistryStdOut(string name, int count, System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("openRegistryStdOut", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("openRegistryStdOut", Ice.OperationMode.Normal, context__);
         try
         {
-            IceInternal.BasicStream os__ = outS__.ostr();
+            IceInternal.BasicStream os__ = og__.ostr();
             try
             {
                 os__.writeString(name);
@@ -597,16 +597,16 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
             }
             catch(Ice.LocalException ex__)
             {
-                outS__.abort(ex__);
+                og__.abort(ex__);
             }
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(FileNotAvailableException)
                     {
@@ -625,7 +625,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream is__ = outS__.istr();
+                IceInternal.BasicStream is__ = og__.istr();
                 is__.startReadEncaps();
                 IceGrid.FileIteratorPrx ret__;
                 ret__ = IceGrid.FileIteratorPrxHelper.read__(is__);
@@ -639,7 +639,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -649,10 +649,10 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public IceGrid.FileIteratorPrx openServerLog(string id, string path, int count, System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("openServerLog", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("openServerLog", Ice.OperationMode.Normal, context__);
         try
         {
-            IceInternal.BasicStream os__ = outS__.ostr();
+            IceInternal.BasicStream os__ = og__.ostr();
             try
             {
                 os__.writeString(id);
@@ -661,16 +661,16 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
             }
             catch(Ice.LocalException ex__)
             {
-                outS__.abort(ex__);
+                og__.abort(ex__);
             }
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(DeploymentException)
                     {
@@ -693,7 +693,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream is__ = outS__.istr();
+                IceInternal.BasicStream is__ = og__.istr();
                 is__.startReadEncaps();
                 IceGrid.FileIteratorPrx ret__;
                 ret__ = IceGrid.FileIteratorPrxHelper.read__(is__);
@@ -707,7 +707,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -716,10 +716,10 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public IceGrid.FileIteratorPrx openServerStdErr(string id, int count, System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("openServerStdErr", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("openServerStdErr", Ice.OperationMode.Normal, context__);
         try
         {
-            IceInternal.BasicStream os__ = outS__.ostr();
+            IceInternal.BasicStream os__ = og__.ostr();
             try
             {
                 os__.writeString(id);
@@ -727,16 +727,16 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
             }
             catch(Ice.LocalException ex__)
             {
-                outS__.abort(ex__);
+                og__.abort(ex__);
             }
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(DeploymentException)
                     {
@@ -759,7 +759,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream is__ = outS__.istr();
+                IceInternal.BasicStream is__ = og__.istr();
                 is__.startReadEncaps();
                 IceGrid.FileIteratorPrx ret__;
                 ret__ = IceGrid.FileIteratorPrxHelper.read__(is__);
@@ -773,7 +773,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -782,10 +782,10 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public IceGrid.FileIteratorPrx openServerStdOut(string id, int count, System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("openServerStdOut", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("openServerStdOut", Ice.OperationMode.Normal, context__);
         try
         {
-            IceInternal.BasicStream os__ = outS__.ostr();
+            IceInternal.BasicStream os__ = og__.ostr();
             try
             {
                 os__.writeString(id);
@@ -793,16 +793,16 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
             }
             catch(Ice.LocalException ex__)
             {
-                outS__.abort(ex__);
+                og__.abort(ex__);
             }
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(DeploymentException)
                     {
@@ -825,7 +825,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream is__ = outS__.istr();
+                IceInternal.BasicStream is__ = og__.istr();
                 is__.startReadEncaps();
                 IceGrid.FileIteratorPrx ret__;
                 ret__ = IceGrid.FileIteratorPrxHelper.read__(is__);
@@ -839,7 +839,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -849,10 +849,10 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public void setObservers(IceGrid.RegistryObserverPrx registryObs, IceGrid.NodeObserverPrx nodeObs, IceGrid.ApplicationObserverPrx appObs, IceGrid.AdapterObserverPrx adptObs, IceGrid.ObjectObserverPrx objObs, System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("setObservers", Ice.OperationMode.Idempotent, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("setObservers", Ice.OperationMode.Idempotent, context__);
         try
         {
-            IceInternal.BasicStream os__ = outS__.ostr();
+            IceInternal.BasicStream os__ = og__.ostr();
             try
             {
                 // Each proxy goes through its own helper. Reordering these writes would bind
@@ -865,16 +865,16 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
             }
             catch(Ice.LocalException ex__)
             {
-                outS__.abort(ex__);
+                og__.abort(ex__);
             }
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(IceGrid.ObserverAlreadyRegisteredException)
                     {
@@ -887,7 +887,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                outS__.istr().skipEmptyEncaps();
+                og__.istr().skipEmptyEncaps();
             }
             catch(Ice.LocalException ex__)
             {
@@ -896,7 +896,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -906,10 +906,10 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public void setObserversByIdentity(Ice.Identity registryObs, Ice.Identity nodeObs, Ice.Identity appObs, Ice.Identity adptObs, Ice.Identity objObs, System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("setObserversByIdentity", Ice.OperationMode.Idempotent, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("setObserversByIdentity", Ice.OperationMode.Idempotent, context__);
         try
         {
-            IceInternal.BasicStream os__ = outS__.ostr();
+            IceInternal.BasicStream os__ = og__.ostr();
             try
             {
                 // A null identity is replaced by a freshly constructed Identity, so exactly five
@@ -964,16 +964,16 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
             {
                 // A failure while writing any of the five identities goes to abort() before
                 // invoke() is reached.
-                outS__.abort(ex__);
+                og__.abort(ex__);
             }
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(IceGrid.ObserverAlreadyRegisteredException)
                     {
@@ -984,7 +984,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                outS__.istr().skipEmptyEncaps();
+                og__.istr().skipEmptyEncaps();
             }
             catch(Ice.LocalException ex__)
             {
@@ -993,7 +993,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 
@@ -1003,17 +1003,17 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
     /// </summary>
     public int startUpdate(System.Collections.Generic.Dictionary<string, string> context__)
     {
-        IceInternal.Outgoing outS__ = handler__.getOutgoing("startUpdate", Ice.OperationMode.Normal, context__);
+        IceInternal.Outgoing og__ = handler__.getOutgoing("startUpdate", Ice.OperationMode.Normal, context__);
         try
         {
-            bool ok__ = outS__.invoke();
+            bool ok__ = og__.invoke();
             try
             {
                 if(!ok__)
                 {
                     try
                     {
-                        outS__.throwUserException();
+                        og__.throwUserException();
                     }
                     catch(AccessDeniedException)
                     {
@@ -1024,7 +1024,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
                         throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                     }
                 }
-                IceInternal.BasicStream is__ = outS__.istr();
+                IceInternal.BasicStream is__ = og__.istr();
                 is__.startReadEncaps();
                 int ret__;
                 // The int is the only value in the reply and sits between startReadEncaps and
@@ -1040,7 +1040,7 @@ public sealed class AdminSessionDelM_ : Ice.ObjectDelM_, AdminSessionDel_
         }
         finally
         {
-            handler__.reclaimOutgoing(outS__);
+            handler__.reclaimOutgoing(og__);
         }
     }
 }

@@ -604,8 +604,8 @@ namespace IceGrid
         #region Dispatch methods
 
         /// <summary>
-        /// The order must stay ordinal-sorted, because the switch below maps each index to an
-        /// operation. Inserting a name shifts every later case.
+        /// The order must stay ordinal-sorted for the binary search in dispatch__, and the switch
+        /// there maps each index to an operation. Inserting a name shifts every later case.
         /// </summary>
         private static string[] all__ = new string[]
         {

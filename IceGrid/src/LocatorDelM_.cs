@@ -86,8 +86,8 @@ namespace IceGrid
                     // always carries an Identity value.
                     if(id == null)
                     {
-                        Ice.Identity _tmp = new Ice.Identity();
-                        _tmp.write__(os__);
+                        Ice.Identity tmp__ = new Ice.Identity();
+                        tmp__.write__(os__);
                     }
                     else
                     {

@@ -156,11 +156,11 @@ namespace IceGrid
     {
         public void destroy(Dictionary<string, string> context__)
         {
-            IceInternal.Outgoing outS__ = handler__.getOutgoing("destroy", Ice.OperationMode.Normal, context__);
+            IceInternal.Outgoing og__ = handler__.getOutgoing("destroy", Ice.OperationMode.Normal, context__);
             try
             {
-                bool ok__ = outS__.invoke();
-                if(!outS__.istr().isEmpty())
+                bool ok__ = og__.invoke();
+                if(!og__.istr().isEmpty())
                 {
                     try
                     {
@@ -168,14 +168,14 @@ namespace IceGrid
                         {
                             try
                             {
-                                outS__.throwUserException();
+                                og__.throwUserException();
                             }
                             catch(Ice.UserException ex__)
                             {
                                 throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                             }
                         }
-                        outS__.istr().skipEmptyEncaps();
+                        og__.istr().skipEmptyEncaps();
                     }
                     catch(Ice.LocalException ex__)
                     {
@@ -185,16 +185,16 @@ namespace IceGrid
             }
             finally
             {
-                handler__.reclaimOutgoing(outS__);
+                handler__.reclaimOutgoing(og__);
             }
         }
 
         public Ice.ObjectPrx allocateObjectById(Ice.Identity id, Dictionary<string, string> context__)
         {
-            IceInternal.Outgoing outS__ = handler__.getOutgoing("allocateObjectById", Ice.OperationMode.Normal, context__);
+            IceInternal.Outgoing og__ = handler__.getOutgoing("allocateObjectById", Ice.OperationMode.Normal, context__);
             try
             {
-                IceInternal.BasicStream os__ = outS__.ostr();
+                IceInternal.BasicStream os__ = og__.ostr();
                 try
                 {
                     if(id == null)
@@ -209,16 +209,16 @@ namespace IceGrid
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    outS__.abort(ex__);
+                    og__.abort(ex__);
                 }
-                bool ok__ = outS__.invoke();
+                bool ok__ = og__.invoke();
                 try
                 {
                     if(!ok__)
                     {
                         try
                         {
-                            outS__.throwUserException();
+                            og__.throwUserException();
                         }
                         catch(AllocationException)
                         {
@@ -233,7 +233,7 @@ namespace IceGrid
                             throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                         }
                     }
-                    IceInternal.BasicStream is__ = outS__.istr();
+                    IceInternal.BasicStream is__ = og__.istr();
                     is__.startReadEncaps();
                     Ice.ObjectPrx ret__;
                     ret__ = is__.readProxy();
@@ -247,32 +247,32 @@ namespace IceGrid
             }
             finally
             {
-                handler__.reclaimOutgoing(outS__);
+                handler__.reclaimOutgoing(og__);
             }
         }
 
         public Ice.ObjectPrx allocateObjectByType(string type, Dictionary<string, string> context__)
         {
-            IceInternal.Outgoing outS__ = handler__.getOutgoing("allocateObjectByType", Ice.OperationMode.Normal, context__);
+            IceInternal.Outgoing og__ = handler__.getOutgoing("allocateObjectByType", Ice.OperationMode.Normal, context__);
             try
             {
-                IceInternal.BasicStream os__ = outS__.ostr();
+                IceInternal.BasicStream os__ = og__.ostr();
                 try
                 {
                     os__.writeString(type);
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    outS__.abort(ex__);
+                    og__.abort(ex__);
                 }
-                bool ok__ = outS__.invoke();
+                bool ok__ = og__.invoke();
                 try
                 {
                     if(!ok__)
                     {
                         try
                         {
-                            outS__.throwUserException();
+                            og__.throwUserException();
                         }
                         catch(AllocationException)
                         {
@@ -283,7 +283,7 @@ namespace IceGrid
                             throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                         }
                     }
-                    IceInternal.BasicStream is__ = outS__.istr();
+                    IceInternal.BasicStream is__ = og__.istr();
                     is__.startReadEncaps();
                     Ice.ObjectPrx ret__;
                     ret__ = is__.readProxy();
@@ -297,17 +297,17 @@ namespace IceGrid
             }
             finally
             {
-                handler__.reclaimOutgoing(outS__);
+                handler__.reclaimOutgoing(og__);
             }
         }
 
         public void keepAlive(Dictionary<string, string> context__)
         {
-            IceInternal.Outgoing outS__ = handler__.getOutgoing("keepAlive", Ice.OperationMode.Idempotent, context__);
+            IceInternal.Outgoing og__ = handler__.getOutgoing("keepAlive", Ice.OperationMode.Idempotent, context__);
             try
             {
-                bool ok__ = outS__.invoke();
-                if(!outS__.istr().isEmpty())
+                bool ok__ = og__.invoke();
+                if(!og__.istr().isEmpty())
                 {
                     try
                     {
@@ -315,14 +315,14 @@ namespace IceGrid
                         {
                             try
                             {
-                                outS__.throwUserException();
+                                og__.throwUserException();
                             }
                             catch(Ice.UserException ex__)
                             {
                                 throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                             }
                         }
-                        outS__.istr().skipEmptyEncaps();
+                        og__.istr().skipEmptyEncaps();
                     }
                     catch(Ice.LocalException ex__)
                     {
@@ -332,16 +332,16 @@ namespace IceGrid
             }
             finally
             {
-                handler__.reclaimOutgoing(outS__);
+                handler__.reclaimOutgoing(og__);
             }
         }
 
         public void releaseObject(Ice.Identity id, Dictionary<string, string> context__)
         {
-            IceInternal.Outgoing outS__ = handler__.getOutgoing("releaseObject", Ice.OperationMode.Normal, context__);
+            IceInternal.Outgoing og__ = handler__.getOutgoing("releaseObject", Ice.OperationMode.Normal, context__);
             try
             {
-                IceInternal.BasicStream os__ = outS__.ostr();
+                IceInternal.BasicStream os__ = og__.ostr();
                 try
                 {
                     if(id == null)
@@ -356,16 +356,16 @@ namespace IceGrid
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    outS__.abort(ex__);
+                    og__.abort(ex__);
                 }
-                bool ok__ = outS__.invoke();
+                bool ok__ = og__.invoke();
                 try
                 {
                     if(!ok__)
                     {
                         try
                         {
-                            outS__.throwUserException();
+                            og__.throwUserException();
                         }
                         catch(AllocationException)
                         {
@@ -380,7 +380,7 @@ namespace IceGrid
                             throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                         }
                     }
-                    outS__.istr().skipEmptyEncaps();
+                    og__.istr().skipEmptyEncaps();
                 }
                 catch(Ice.LocalException ex__)
                 {
@@ -389,26 +389,26 @@ namespace IceGrid
             }
             finally
             {
-                handler__.reclaimOutgoing(outS__);
+                handler__.reclaimOutgoing(og__);
             }
         }
 
         public void setAllocationTimeout(int timeout, Dictionary<string, string> context__)
         {
-            IceInternal.Outgoing outS__ = handler__.getOutgoing("setAllocationTimeout", Ice.OperationMode.Idempotent, context__);
+            IceInternal.Outgoing og__ = handler__.getOutgoing("setAllocationTimeout", Ice.OperationMode.Idempotent, context__);
             try
             {
-                IceInternal.BasicStream os__ = outS__.ostr();
+                IceInternal.BasicStream os__ = og__.ostr();
                 try
                 {
                     os__.writeInt(timeout);
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    outS__.abort(ex__);
+                    og__.abort(ex__);
                 }
-                bool ok__ = outS__.invoke();
-                if(!outS__.istr().isEmpty())
+                bool ok__ = og__.invoke();
+                if(!og__.istr().isEmpty())
                 {
                     try
                     {
@@ -416,14 +416,14 @@ namespace IceGrid
                         {
                             try
                             {
-                                outS__.throwUserException();
+                                og__.throwUserException();
                             }
                             catch(Ice.UserException ex__)
                             {
                                 throw new Ice.UnknownUserException(ex__.ice_name(), ex__);
                             }
                         }
-                        outS__.istr().skipEmptyEncaps();
+                        og__.istr().skipEmptyEncaps();
                     }
                     catch(Ice.LocalException ex__)
                     {
@@ -433,7 +433,7 @@ namespace IceGrid
             }
             finally
             {
-                handler__.reclaimOutgoing(outS__);
+                handler__.reclaimOutgoing(og__);
             }
         }
     }

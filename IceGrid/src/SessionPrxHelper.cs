@@ -90,9 +90,8 @@ namespace IceGrid
                 }
                 catch(Ice.LocalException ex__)
                 {
-                    // The true argument marks the operation as retryable; cnt__ carries the retry
-                    // count across loop passes so handleException__ can decide when to stop
-                    // retrying and rethrow.
+                    // cnt__ carries the retry count across loop passes so handleException__ can
+                    // decide when to stop retrying and rethrow.
                     handleException__(delBase__, ex__, true, ref cnt__);
                 }
             }
@@ -527,8 +526,6 @@ namespace IceGrid
         /// <param name="r__">The asynchronous result object.</param>
         public Ice.ObjectPrx end_allocateObjectById(Ice.AsyncResult r__)
         {
-            // The cast fails for a result that did not come from a twoway begin_ call on a proxy
-            // of this class.
             IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
             Ice.ObjectPrx ret__;
             // Rejects a result object that belongs to another proxy or another operation before
@@ -586,8 +583,8 @@ namespace IceGrid
                 // carries an identity value and never a null.
                 if(id == null)
                 {
-                    Ice.Identity ice_id = new Ice.Identity();
-                    ice_id.write__(os__);
+                    Ice.Identity tmp__ = new Ice.Identity();
+                    tmp__.write__(os__);
                 }
                 else
                 {
@@ -1014,8 +1011,8 @@ namespace IceGrid
                 IceInternal.BasicStream os__ = result__.ostr__;
                 if(id == null)
                 {
-                    Ice.Identity ice_id = new Ice.Identity();
-                    ice_id.write__(os__);
+                    Ice.Identity tmp__ = new Ice.Identity();
+                    tmp__.write__(os__);
                 }
                 else
                 {
