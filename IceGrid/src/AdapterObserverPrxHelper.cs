@@ -452,7 +452,7 @@ namespace IceGrid
         }
         #endregion
         
-        public static new AdapterObserverPrx checkedCast(Ice.ObjectPrx b)
+        public static AdapterObserverPrx checkedCast(Ice.ObjectPrx b)
         {
             if(b == null)
             {
@@ -468,7 +468,7 @@ namespace IceGrid
             return d;
         }
 
-        public static new AdapterObserverPrx checkedCast(Ice.ObjectPrx b, Dictionary<string, string> ctx)
+        public static AdapterObserverPrx checkedCast(Ice.ObjectPrx b, Dictionary<string, string> ctx)
         {
             if(b == null)
             {
@@ -484,7 +484,7 @@ namespace IceGrid
             return d;
         }
 
-        public static new AdapterObserverPrx checkedCast(Ice.ObjectPrx b, string f)
+        public static AdapterObserverPrx checkedCast(Ice.ObjectPrx b, string f)
         {
             if(b == null)
             {
@@ -506,7 +506,7 @@ namespace IceGrid
             return null;
         }
 
-        public static new AdapterObserverPrx checkedCast(Ice.ObjectPrx b, string f, Dictionary<string, string> ctx)
+        public static AdapterObserverPrx checkedCast(Ice.ObjectPrx b, string f, Dictionary<string, string> ctx)
         {
             if(b == null)
             {
@@ -528,7 +528,7 @@ namespace IceGrid
             return null;
         }
         
-        public static new AdapterObserverPrx uncheckedCast(Ice.ObjectPrx b)
+        public static AdapterObserverPrx uncheckedCast(Ice.ObjectPrx b)
         {
             if(b == null)
             {
@@ -544,7 +544,7 @@ namespace IceGrid
             return d;
         }
 
-        public static new AdapterObserverPrx uncheckedCast(Ice.ObjectPrx b, string f)
+        public static AdapterObserverPrx uncheckedCast(Ice.ObjectPrx b, string f)
         {
             if(b == null)
             {
@@ -556,7 +556,7 @@ namespace IceGrid
             return h;
         }
         
-        public static new string ice_staticId()
+        public static string ice_staticId()
         {
             return ids__[1];
         }

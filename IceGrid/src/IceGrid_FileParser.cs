@@ -180,7 +180,7 @@ namespace IceGrid
         }
         #endregion
 
-        public static new FileParserPrx checkedCast(Ice.ObjectPrx b__)
+        public static FileParserPrx checkedCast(Ice.ObjectPrx b__)
         {
             if(b__ == null)
             {
@@ -220,7 +220,7 @@ namespace IceGrid
             return d__;
         }
 
-        public static new FileParserPrx checkedCast(Ice.ObjectPrx b__, string f__)
+        public static FileParserPrx checkedCast(Ice.ObjectPrx b__, string f__)
         {
             if(b__ == null)
             {
@@ -270,7 +270,7 @@ namespace IceGrid
         /// No remote check is made, so a proxy of the wrong type fails only when an operation is
         /// invoked.
         /// </summary>
-        public static new FileParserPrx uncheckedCast(Ice.ObjectPrx b__)
+        public static FileParserPrx uncheckedCast(Ice.ObjectPrx b__)
         {
             if(b__ == null)
             {
@@ -286,7 +286,7 @@ namespace IceGrid
             return d__;
         }
 
-        public static new FileParserPrx uncheckedCast(Ice.ObjectPrx b__, string f__)
+        public static FileParserPrx uncheckedCast(Ice.ObjectPrx b__, string f__)
         {
             if(b__ == null)
             {
@@ -299,7 +299,7 @@ namespace IceGrid
             return h__;
         }
 
-        public new static string ice_staticId()
+        public static string ice_staticId()
         {
             return ids__[1];
         }

@@ -1286,7 +1286,7 @@ namespace IceGrid
         /// Returns the Slice type ID of the native C# mapping for this type.
         /// </summary>
         /// <returns>The type ID.</returns>
-        public static new string ice_staticId()
+        public static string ice_staticId()
         {
             // Index 2 is "::IceGrid::Session" in ids__; the other two entries are the base
             // interfaces this type also answers to.
