@@ -1284,7 +1284,7 @@ public sealed class TopicPrxHelper : Ice.ObjectPrxHelperBase, TopicPrx
     /// that already is a TopicPrx is returned itself without a remote call. Otherwise ice_isA asks
     /// the remote object.
     /// </summary>
-    public static new TopicPrx checkedCast(Ice.ObjectPrx b)
+    public static TopicPrx checkedCast(Ice.ObjectPrx b)
     {
         if(b == null)
         {
@@ -1303,7 +1303,7 @@ public sealed class TopicPrxHelper : Ice.ObjectPrxHelperBase, TopicPrx
     /// <summary>
     /// Same as above, but ctx is sent with the ice_isA request.
     /// </summary>
-    public static new TopicPrx checkedCast(Ice.ObjectPrx b, Dictionary<string, string> ctx)
+    public static TopicPrx checkedCast(Ice.ObjectPrx b, Dictionary<string, string> ctx)
     {
         if(b == null)
         {
@@ -1323,7 +1323,7 @@ public sealed class TopicPrxHelper : Ice.ObjectPrxHelperBase, TopicPrx
     /// The facet variant always asks the remote object, because ice_facet yields a proxy to a
     /// different facet. A missing facet gives null, and every other exception propagates.
     /// </summary>
-    public static new TopicPrx checkedCast(Ice.ObjectPrx b, string f)
+    public static TopicPrx checkedCast(Ice.ObjectPrx b, string f)
     {
         if(b == null)
         {
@@ -1348,7 +1348,7 @@ public sealed class TopicPrxHelper : Ice.ObjectPrxHelperBase, TopicPrx
     /// <summary>
     /// Same as above, sending ctx with ice_isA. FacetNotExistException still maps to null.
     /// </summary>
-    public static new TopicPrx checkedCast(Ice.ObjectPrx b, string f, Dictionary<string, string> ctx)
+    public static TopicPrx checkedCast(Ice.ObjectPrx b, string f, Dictionary<string, string> ctx)
     {
         if(b == null)
         {
@@ -1374,7 +1374,7 @@ public sealed class TopicPrxHelper : Ice.ObjectPrxHelperBase, TopicPrx
     /// No remote call and no type check. A TopicPrx is returned as is, and anything else is
     /// wrapped.
     /// </summary>
-    public static new TopicPrx uncheckedCast(Ice.ObjectPrx b)
+    public static TopicPrx uncheckedCast(Ice.ObjectPrx b)
     {
         if(b == null)
         {
@@ -1393,7 +1393,7 @@ public sealed class TopicPrxHelper : Ice.ObjectPrxHelperBase, TopicPrx
     /// <summary>
     /// Always returns a new helper for facet f, even when b already is a TopicPrx.
     /// </summary>
-    public static new TopicPrx uncheckedCast(Ice.ObjectPrx b, string f)
+    public static TopicPrx uncheckedCast(Ice.ObjectPrx b, string f)
     {
         if(b == null)
         {
