@@ -1,19 +1,5 @@
 namespace IceGrid
 {
-using System.Collections.Generic;
-using System.Runtime.InteropServices;
-
-}
-namespace IceGrid
-{
-
-using System.Collections.Generic;
-using System.Runtime.InteropServices;
-
-}
-
-namespace IceGrid
-{
 using System.Runtime.InteropServices;
 
 /// <summary>
